@@ -37,7 +37,7 @@ public class TweenPosition : MonoBehaviour
     }
 
     /// <summary>
-    /// Runs the tween toward to (forward) or back toward from.
+    /// Runs the tween from where it is toward to (forward) or back toward from.
     /// </summary>
     public void Play(bool forward)
     {
@@ -47,11 +47,11 @@ public class TweenPosition : MonoBehaviour
 
     private void Update()
     {
-        m_Factor = duration > 0f ? Mathf.Clamp01(m_Factor + Time.deltaTime / duration) : 1f;
-        transform.localPosition = Vector3.Lerp(from, to, m_Forward ? m_Factor : 1f - m_Factor);
-        if (m_Factor >= 1f)
+        float step = duration > 0f ? Time.deltaTime / duration : 1f;
+        m_Factor = Mathf.Clamp01(m_Factor + (m_Forward ? step : -step));
+        transform.localPosition = Vector3.Lerp(from, to, m_Factor);
+        if (m_Forward ? m_Factor >= 1f : m_Factor <= 0f)
         {
-            m_Factor = 0f;
             enabled = false;
             if (OnFinished != null)
             {

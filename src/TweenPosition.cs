@@ -2,17 +2,17 @@ using System;
 using UnityEngine;
 
 /// <summary>
-/// Moves its object's localPosition from where it was to <see cref="to"/> over
-/// <see cref="duration"/> seconds as frames pass, then raises <see cref="OnFinished"/>.
+/// Moves its object's localPosition from where it was to <see cref="to"/> over the duration given
+/// to <see cref="Begin"/> as frames pass, then raises <see cref="OnFinished"/>.
 /// </summary>
 public class TweenPosition : MonoBehaviour
 {
-    public Vector3 from;
     public Vector3 to;
-    public float duration = 1f;
 
     public event Action OnFinished;
 
+    private Vector3 m_From;
+    private float m_Duration;
     private float m_Factor;
     private bool m_Forward = true;
 
@@ -27,9 +27,9 @@ public class TweenPosition : MonoBehaviour
         {
             tween = go.AddComponent<TweenPosition>();
         }
-        tween.from = go.transform.localPosition;
+        tween.m_From = go.transform.localPosition;
         tween.to = pos;
-        tween.duration = duration;
+        tween.m_Duration = duration;
         tween.m_Factor = 0f;
         tween.m_Forward = true;
         tween.enabled = true;
@@ -37,7 +37,7 @@ public class TweenPosition : MonoBehaviour
     }
 
     /// <summary>
-    /// Runs the tween from where it is toward to (forward) or back toward from.
+    /// Runs the tween from where it is toward to (forward) or back toward where it began.
     /// </summary>
     public void Play(bool forward)
     {
@@ -47,9 +47,9 @@ public class TweenPosition : MonoBehaviour
 
     private void Update()
     {
-        float step = duration > 0f ? Time.deltaTime / duration : 1f;
+        float step = m_Duration > 0f ? Time.deltaTime / m_Duration : 1f;
         m_Factor = Mathf.Clamp01(m_Factor + (m_Forward ? step : -step));
-        transform.localPosition = Vector3.Lerp(from, to, m_Factor);
+        transform.localPosition = Vector3.Lerp(m_From, to, m_Factor);
         if (m_Forward ? m_Factor >= 1f : m_Factor <= 0f)
         {
             enabled = false;

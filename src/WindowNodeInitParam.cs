@@ -19,10 +19,7 @@ public class WindowNodeInitParam
             if((size.x >= 1125 && size.y >= 2436) ||
                 (size.x >= 2436 && size.y >= 1125))
             {
-                // Throws for names under two characters, but only when the size test above has
-                // passed.
-                var realName = windowName.Substring(windowName.Length - 2, 2);
-                if(realName != "_X")
+                if(!windowName.EndsWith("_X", StringComparison.Ordinal))
                 {
                     windowAssetName +=  "_X";
                 }

@@ -3,6 +3,8 @@ using System.Reflection;
 using Common.AssetSystem;
 using UnityEngine;
 using UnityEngine.UI;
+using XLua;
+using XLua.CSObjectWrap;
 using Xunit;
 
 public class WindowTests
@@ -139,5 +141,37 @@ public class WindowTests
         sprites.SetImageSpriteAsync(image, "Missing");
         Frames(2);
         Assert.Same(kept, image.sprite);
+    }
+
+    [Fact]
+    public void ScriptOpensALuaWindowWhoseScriptSeesTheData()
+    {
+        // Until the generated register joins the build, the wrap is added to the shared env here.
+        LuaBehaviour.luaEnv.translator.DelayWrapLoader(typeof(WindowNodeInitParam), WindowNodeInitParamWrap.__Register);
+        LuaTable env = LuaStart.Run(@"
+            local shelf = CS.UnityEngine.GameObject()
+            shelf:SetActive(false)
+            local prefab = CS.UnityEngine.GameObject()
+            prefab.transform:SetParent(shelf.transform)
+            prefab:AddComponent(typeof(CS.LuaWindowBase)).luaScript = CS.UnityEngine.TextAsset([[
+                local data
+                function refreshwindowdata(d) data = d data.log = data.log .. 'r' .. data.gold end
+                function windowopened() data.log = data.log .. 'o' end
+                function windowclosed() data.log = data.log .. 'c' end]])
+            CS.UnityEngine.Resources.Register('Shop', prefab)
+
+            data = {gold = 5, log = ''}
+            local param = CS.WindowNodeInitParam('Shop', false)
+            param.NodeType = CS.BaseNodeType.AboveNormal
+            nodeType = tostring(param.NodeType)
+            param.WindowData = data
+            param.LoadComplatedCallBack = function(node) layer = node.Window.transform.parent.name end
+            local node = CS.WindowManager.Instance:OpenWindow(param)
+            opened = data.log
+            CS.WindowManager.Instance:CloseWindow(node, false, false)", 1);
+        Assert.Equal("AboveNormal", env.Get<string>("nodeType"));
+        Assert.Equal("AboveNormal", env.Get<string>("layer"));
+        Assert.Equal("r5o", env.Get<string>("opened"));
+        Assert.Equal("r5oc", env.Get<LuaTable>("data").Get<string>("log"));
     }
 }

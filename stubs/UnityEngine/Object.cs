@@ -83,6 +83,7 @@ namespace UnityEngine
         bool m_ActiveSelf = true;
 
         public GameObject() : this("New Game Object") { }
+        public GameObject(string name) : this(name, Type.EmptyTypes) { }
         public GameObject(string name, params Type[] components)
         {
             this.name = name;

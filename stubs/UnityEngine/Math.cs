@@ -181,3 +181,12 @@ namespace UnityEngine
         public bool Contains(Vector2 p) { return p.x >= xMin && p.x < xMax && p.y >= yMin && p.y < yMax; }
     }
 }
+
+namespace UnityEngine
+{
+    // Declared for the generated register; nothing in the project calls a member of them.
+    public struct Ray { }
+    public struct Ray2D { }
+    public struct Bounds { }
+    public static class Random { }
+}

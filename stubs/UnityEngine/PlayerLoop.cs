@@ -354,3 +354,10 @@ namespace UnityEngine.Serialization
     [AttributeUsage(AttributeTargets.Field, AllowMultiple = true)]
     public sealed class FormerlySerializedAsAttribute : Attribute { public FormerlySerializedAsAttribute(string oldName) { } }
 }
+
+namespace UnityEngine
+{
+    // Declared for the generated register; nothing in the project calls a member of them.
+    public static class PlayerPrefs { }
+    public static class SystemInfo { }
+}

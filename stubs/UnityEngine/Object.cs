@@ -159,6 +159,19 @@ namespace UnityEngine
 
         public static GameObject Find(string name) { return PlayerLoop.Objects.FirstOrDefault(g => g.name == name && g.activeInHierarchy); }
 
+        /// <summary>Calls methodName(value) on every script of this object, as UnitySendMessage does for a native plugin.</summary>
+        public void SendMessage(string methodName, object value)
+        {
+            foreach (MonoBehaviour b in components.OfType<MonoBehaviour>().ToArray())
+            {
+                MethodInfo m = null;
+                for (Type t = b.GetType(); t != null && m == null; t = t.BaseType)
+                    m = t.GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly, null, new[] { value.GetType() }, null);
+                try { m?.Invoke(b, new[] { value }); }
+                catch (TargetInvocationException e) { Debug.LogException(e.InnerException); }
+            }
+        }
+
         internal GameObject CloneTree(Dictionary<Object, Object> map, Transform parent)
         {
             var copy = new GameObject(name, components[0].GetType()) { m_ActiveSelf = false };

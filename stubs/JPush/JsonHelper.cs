@@ -1,0 +1,14 @@
+// Stand-in for the JSON helper that ships with the JPush SDK's Unity plugin (JPush.JsonHelper):
+// string lists to and from a JSON array.
+using System.Collections.Generic;
+using System.Text.Json;
+
+namespace JPush
+{
+    public static class JsonHelper
+    {
+        public static string[] FromJson2(string json) { return JsonSerializer.Deserialize<string[]>(json); }
+
+        public static string ToJson2(List<string> data) { return JsonSerializer.Serialize(data); }
+    }
+}

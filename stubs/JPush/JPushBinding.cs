@@ -181,7 +181,7 @@ namespace JPush
 
         static void Send(string method, object message)
         {
-            s_Messages.Add(new KeyValuePair<string, string>(method, JsonSerializer.Serialize(message)));
+            s_Messages.Add(new KeyValuePair<string, string>(method, JsonSerializer.Serialize(message, JsonHelper.Options)));
         }
 
         static void Log(string message)

@@ -119,7 +119,7 @@ namespace UnityEngine
                 else if (c.waitFor is Coroutine inner) ready = inner.done;
                 else if (c.waitFor is CustomYieldInstruction custom) ready = !custom.keepWaiting;
                 else if (c.waitFor is AsyncOperation op) ready = op.isDone;
-                else ready = true;
+                else ready = Time.frameCount > c.yieldFrame;
                 if (ready) Step(c);
             }
         }
@@ -137,6 +137,7 @@ namespace UnityEngine
                 object current = top.Current;
                 if (current is IEnumerator nested) { c.stack.Push(nested); continue; }
                 c.waitFor = current;
+                c.yieldFrame = Time.frameCount;
                 if (current is WaitForSeconds w) c.resumeAt = Time.time + w.seconds;
                 return;
             }

@@ -83,6 +83,7 @@ namespace UnityEngine
         bool m_ActiveSelf = true;
 
         public GameObject() : this("New Game Object") { }
+        public GameObject(string name) : this(name, Type.EmptyTypes) { }
         public GameObject(string name, params Type[] components)
         {
             this.name = name;
@@ -158,6 +159,19 @@ namespace UnityEngine
         }
 
         public static GameObject Find(string name) { return PlayerLoop.Objects.FirstOrDefault(g => g.name == name && g.activeInHierarchy); }
+
+        /// <summary>Calls methodName(value) on every script of this object, as UnitySendMessage does for a native plugin.</summary>
+        public void SendMessage(string methodName, object value)
+        {
+            foreach (MonoBehaviour b in components.OfType<MonoBehaviour>().ToArray())
+            {
+                MethodInfo m = null;
+                for (Type t = b.GetType(); t != null && m == null; t = t.BaseType)
+                    m = t.GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly, null, new[] { value.GetType() }, null);
+                try { m?.Invoke(b, new[] { value }); }
+                catch (TargetInvocationException e) { Debug.LogException(e.InnerException); }
+            }
+        }
 
         internal GameObject CloneTree(Dictionary<Object, Object> map, Transform parent)
         {
@@ -254,6 +268,7 @@ namespace UnityEngine
         internal readonly Stack<IEnumerator> stack = new Stack<IEnumerator>();
         internal object waitFor;
         internal float resumeAt;
+        internal int yieldFrame;
         internal bool done;
 
         internal Coroutine(MonoBehaviour owner, IEnumerator routine) { this.owner = owner; stack.Push(routine); }

@@ -105,7 +105,7 @@ public class SMSManager : BaseManager {
 			//必填:短信模板-可在短信控制台中找到
 			request.TemplateCode = tempIds[StateBridge.gameArea];
 			//可选:模板中的变量替换JSON串,如模板内容为"亲爱的${name},您的验证码为${code}"时,此处的值为
-			request.TemplateParam = @"{""code"":"+code+"}";
+			request.TemplateParam = @"{""code"":"""+code+@"""}";
 			//请求失败这里会抛ClientException异常
 			SendSmsResponse sendSmsResponse =null;
 			try

@@ -57,3 +57,26 @@ public class SMSManagerTests
         Assert.True(sms.IsUpdateCD);
     }
 }
+
+public class SMSManagerLuaTests
+{
+    [Fact]
+    public void LuaSendsThroughSMSManagerAndReadsTheResponse()
+    {
+        var translator = LuaBehaviour.luaEnv.translator;
+        translator.DelayWrapLoader(typeof(SMSManager), XLua.CSObjectWrap.SMSManagerWrap.__Register);
+        translator.DelayWrapLoader(typeof(Aliyun.Acs.Dysmsapi.Model.V20170525.SendSmsResponse), XLua.CSObjectWrap.AliyunAcsDysmsapiModelV20170525SendSmsResponseWrap.__Register);
+        translator.DelayWrapLoader(typeof(Aliyun.Acs.Dysmsapi.Model.V20170525.QuerySendDetailsResponse), XLua.CSObjectWrap.AliyunAcsDysmsapiModelV20170525QuerySendDetailsResponseWrap.__Register);
+        translator.DelayWrapLoader(typeof(Aliyun.Acs.Dysmsapi.Model.V20170525.QuerySendDetailsResponse.QuerySendDetails_SmsSendDetailDTO), XLua.CSObjectWrap.AliyunAcsDysmsapiModelV20170525QuerySendDetailsResponseQuerySendDetails_SmsSendDetailDTOWrap.__Register);
+        Aliyun.SmsService.AddTemplate(SMSManager.tempIds[StateBridge.gameArea], "您的验证码为${code}");
+        var env = LuaStart.Run(@"
+            local sent = CS.SMSManager.SendSms('13700000000', '5678', 'ak', '牌局')
+            code, bizId = sent.Code, sent.BizId
+            local found = CS.SMSManager.QuerySendDetails('13700000000', bizId, os.date('%Y%m%d'), 'ak')
+            text = found.SmsSendDetailDTOs[0].Content
+            CS.UnityEngine.Application.Quit()", 1);
+        Assert.Equal("OK", env.Get<string>("code"));
+        Assert.NotEmpty(env.Get<string>("bizId"));
+        Assert.Equal("【牌局】您的验证码为5678", env.Get<string>("text"));
+    }
+}

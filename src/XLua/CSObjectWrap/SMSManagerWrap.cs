@@ -139,7 +139,8 @@ namespace XLua.CSObjectWrap
 				string phoneNumber = LuaAPI.lua_tostring(L, 1);
 				string bizId = LuaAPI.lua_tostring(L, 2);
 				string sendDate = LuaAPI.lua_tostring(L, 3);
-				Aliyun.Acs.Dysmsapi.Model.V20170525.QuerySendDetailsResponse response = SMSManager.QuerySendDetails(phoneNumber, bizId, sendDate);
+				string akId = LuaAPI.lua_tostring(L, 4);
+				Aliyun.Acs.Dysmsapi.Model.V20170525.QuerySendDetailsResponse response = SMSManager.QuerySendDetails(phoneNumber, bizId, sendDate, akId);
 				translator.Push(L, response);
 				return 1;
 			}

@@ -1,5 +1,5 @@
-// Stand-in for the Unity engine's audio asset (AudioClip): a clip's format and size. There is no
-// audio output, so a clip holds no sample data.
+// Stand-in for the Unity engine's audio types (AudioClip, AudioSource): a clip's format and size.
+// There is no audio output, so a clip holds no sample data.
 namespace UnityEngine
 {
     public sealed class AudioClip : Object
@@ -16,4 +16,7 @@ namespace UnityEngine
             return new AudioClip { name = name, samples = lengthSamples, channels = channels, frequency = frequency };
         }
     }
+
+    // Declared for the generated register; nothing in the project calls a member of it.
+    public class AudioSource : Behaviour { }
 }

@@ -361,4 +361,5 @@ namespace UnityEngine
     // Declared for the generated register; nothing in the project calls a member of them.
     public static class PlayerPrefs { }
     public static class SystemInfo { }
+    public class WWW { }
 }

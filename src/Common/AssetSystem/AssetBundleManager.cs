@@ -17,6 +17,13 @@ namespace Common.AssetSystem
         {
             return new AssetLoadOperation(Resources.LoadAsync<T>(assetName), instantiate);
         }
+
+        /// <summary>Takes a file from disk (a downloaded bundle): its bytes are served as a TextAsset
+        /// under assetName from now on.</summary>
+        public void LoadAssetFile(string assetName, string path)
+        {
+            Resources.Register(assetName, new TextAsset(System.IO.File.ReadAllBytes(path)));
+        }
     }
 
     /// <summary>

@@ -9,6 +9,8 @@ using System.Threading;
 using Common.AssetSystem;
 using HotFix;
 using UnityEngine;
+using XLua;
+using XLua.CSObjectWrap;
 using Xunit;
 
 public class HotFixUpdateTests : IDisposable
@@ -158,5 +160,30 @@ public class HotFixUpdateTests : IDisposable
         Assert.Equal(HotFixUpdaterState.Failed, hot.UpdaterState);
         Assert.Equal("old a", ReadLocal("a.bundle"));
         Assert.Equal("1.0", ReadLocal("version.txt"));
+    }
+
+    [Fact]
+    public void LuaMakesAnUpdaterThatLoadsTheRemoteVersion()
+    {
+        Local("version.txt", "1.0");
+        m_Server.Files["version.txt"] = B("1.1");
+        LuaBehaviour.luaEnv.translator.DelayWrapLoader(typeof(AppDefine), AppDefineWrap.__Register);
+        LuaBehaviour.luaEnv.translator.DelayWrapLoader(typeof(HotFixUpdate), HotFixHotFixUpdateWrap.__Register);
+        LuaTable env = LuaStart.Run(@"
+            CS.AppDefine.RemoteAssetServerUrl = '" + m_Server.Url + @"'
+            local H = CS.HotFix.HotFixUpdate
+            versionFile = H.VERSION_FILENAME
+            local hot = H()
+            hot:StartLoadRemoteVersionFile()
+            function update()
+                CS.System.Threading.Thread.Sleep(1)
+                if not hot.IsWorking then
+                    needUpdate = hot.UpdaterState == CS.HotFix.HotFixUpdaterState.NeedUpdate
+                    CS.UnityEngine.Application.Quit()
+                end
+            end", 3000);
+        Assert.Equal("version.txt", env.Get<string>("versionFile"));
+        Assert.True(env.Get<bool>("needUpdate"));
+        Assert.Equal(new[] { "version.txt" }, m_Server.Requests);
     }
 }

@@ -1,0 +1,13 @@
+using XLua;
+using RealStatePtr = System.IntPtr;
+
+namespace XLua.CSObjectWrap
+{
+    public class AppDefineWrap
+    {
+        public static void __Register(RealStatePtr L)
+        {
+            Utils.ReflectionWrap(L, typeof(AppDefine));
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using XLua;
+using RealStatePtr = System.IntPtr;
+
+namespace XLua.CSObjectWrap
+{
+    public class AliyunAcsDysmsapiModelV20170525SendSmsResponseWrap
+    {
+        public static void __Register(RealStatePtr L)
+        {
+            Utils.ReflectionWrap(L, typeof(Aliyun.Acs.Dysmsapi.Model.V20170525.SendSmsResponse));
+        }
+    }
+}

@@ -530,6 +530,12 @@ return E, wrap, mkindex, mknewindex, mkclsindex, mkclsnewindex, init, debug.trac
             {
                 Type pt = ps[i].ParameterType.IsByRef ? ps[i].ParameterType.GetElementType() : ps[i].ParameterType;
                 if (ps[i].IsOut && ps[i].ParameterType.IsByRef) args[i] = pt.IsValueType ? Activator.CreateInstance(pt) : null;
+                else if (IsParams(ps, i) && !(li == first + n - 1 && Assignable(L, li, pt)))
+                {
+                    Array rest = Array.CreateInstance(pt.GetElementType(), Math.Max(0, first + n - li));
+                    for (int k = 0; k < rest.Length; k++) rest.SetValue(GetObject(L, li++, pt.GetElementType()), k);
+                    args[i] = rest;
+                }
                 else if (li < first + n) args[i] = GetObject(L, li++, pt);
                 else args[i] = ps[i].DefaultValue;
             }
@@ -542,12 +548,19 @@ return E, wrap, mkindex, mknewindex, mkclsindex, mkclsnewindex, init, debug.trac
             return count;
         }
 
+        static bool IsParams(ParameterInfo[] ps, int i) => i == ps.Length - 1 && ps[i].IsDefined(typeof(ParamArrayAttribute), false);
+
         int Score(IntPtr L, ParameterInfo[] ps, int first, int n)
         {
             int s = 0, li = 0;
             foreach (ParameterInfo p in ps)
             {
                 if (p.IsOut && p.ParameterType.IsByRef) continue;
+                if (IsParams(ps, p.Position) && !(li == n - 1 && Assignable(L, first + li, p.ParameterType)))
+                {
+                    for (; li < n; li++) if (!Assignable(L, first + li, p.ParameterType.GetElementType())) return -1;
+                    return s + 1;
+                }
                 if (li >= n) { if (!p.HasDefaultValue && !p.IsOptional) return -1; s += 1; continue; }
                 Type pt = p.ParameterType.IsByRef ? p.ParameterType.GetElementType() : p.ParameterType;
                 int idx = first + li++;

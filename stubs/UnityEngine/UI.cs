@@ -39,6 +39,8 @@ namespace UnityEngine.Events
         public void RemoveListener(UnityAction<T0, T1> call) { m_Calls.Remove(call); }
         public void Invoke(T0 arg0, T1 arg1) { Call(arg0, arg1); }
     }
+
+    public class UnityEvent<T0, T1, T2> : UnityEventBase { }
 }
 
 namespace UnityEngine.EventSystems
@@ -65,6 +67,7 @@ namespace UnityEngine.EventSystems
 
         public Vector2 position { get; set; }
         public Vector2 delta { get; set; }
+        public Vector2 scrollDelta { get; set; }
         public Vector2 pressPosition { get; set; }
         public bool dragging { get; set; }
         public int pointerId { get; set; }
@@ -94,6 +97,7 @@ namespace UnityEngine.UI
         public Color color { get; set; } = Color.white;
         public bool raycastTarget { get; set; } = true;
         public RectTransform rectTransform { get { return transform as RectTransform; } }
+        public Material material { get; set; }
 
         /// <summary>Builds the quad of the rect and hands it to every mesh effect on the object, as a redraw would.</summary>
         public void SetVerticesDirty()
@@ -175,6 +179,34 @@ namespace UnityEngine.UI
                 content.localPosition += new Vector3(horizontal ? eventData.delta.x : 0, vertical ? eventData.delta.y : 0, 0);
         }
         public virtual void OnEndDrag(PointerEventData eventData) { }
+
+        /// <summary>Moves the content by the wheel's scrollDelta (up shows what is above).</summary>
+        public virtual void OnScroll(PointerEventData data)
+        {
+            content.localPosition += new Vector3(horizontal ? data.scrollDelta.x : 0, vertical ? -data.scrollDelta.y : 0, 0);
+        }
+
+        /// <summary>
+        /// The scroll position from (0,0), content's bottom left in view, to (1,1), its top right;
+        /// the ScrollRect's own rect is the viewport, and content is its child.
+        /// </summary>
+        public Vector2 normalizedPosition
+        {
+            get
+            {
+                Rect view = ((RectTransform)transform).rect, c = content.rect;
+                Vector3 p = content.localPosition;
+                return new Vector2(Normalized(view.xMin - p.x - c.xMin, c.width - view.width), Normalized(view.yMin - p.y - c.yMin, c.height - view.height));
+            }
+            set
+            {
+                Rect view = ((RectTransform)transform).rect, c = content.rect;
+                content.localPosition = new Vector3(view.xMin - c.xMin - value.x * Mathf.Max(0, c.width - view.width),
+                    view.yMin - c.yMin - value.y * Mathf.Max(0, c.height - view.height), content.localPosition.z);
+            }
+        }
+
+        static float Normalized(float offset, float hidden) { return hidden > 0 ? offset / hidden : 0; }
     }
 
     public abstract class LayoutGroup : UIBehaviour { }

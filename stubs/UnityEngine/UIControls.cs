@@ -1,0 +1,9 @@
+// Stand-in for the Unity engine's UI controls that the UI extensions name (UnityEngine.UI.Slider):
+// only the members that the project's code calls, with no rendering.
+namespace UnityEngine.UI
+{
+    public class Slider : Selectable
+    {
+        public enum Direction { LeftToRight, RightToLeft, BottomToTop, TopToBottom }
+    }
+}

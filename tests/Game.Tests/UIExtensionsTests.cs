@@ -1,0 +1,52 @@
+using UnityEngine.UI.Extensions;
+using XLua;
+using XLua.CSObjectWrap;
+using Xunit;
+
+public class UIExtensionsTests
+{
+    [Fact]
+    public void ScriptDrivesExtensionComponentsThroughTheirWraps()
+    {
+        // The generated register is not in the build yet: hand these types their wraps.
+        ObjectTranslator translator = LuaBehaviour.luaEnv.translator;
+        translator.DelayWrapLoader(typeof(CooldownButton), UnityEngineUIExtensionsCooldownButtonWrap.__Register);
+        translator.DelayWrapLoader(typeof(NicerOutline), UnityEngineUIExtensionsNicerOutlineWrap.__Register);
+        translator.DelayWrapLoader(typeof(UICircle), UnityEngineUIExtensionsUICircleWrap.__Register);
+
+        LuaTable env = LuaStart.Run(@"
+            local ext = CS.UnityEngine.UI.Extensions
+            local go = CS.UnityEngine.GameObject()
+            local button = go:AddComponent(typeof(ext.CooldownButton))
+            button.CooldownTimeout = 2
+            button.CooldownActive = true
+
+            local outline = go:AddComponent(typeof(ext.NicerOutline))
+            defaultAlpha = outline.effectColor.a
+            outline.effectColor = CS.UnityEngine.Color(1, 0.5, 0, 1)
+            outline.effectDistance = CS.UnityEngine.Vector2(2, -3)
+            local c, d = outline.effectColor, outline.effectDistance
+            color = string.format('%g %g %g %g', c.r, c.g, c.b, c.a)
+            distance = string.format('%g %g', d.x, d.y)
+
+            local circle = go:AddComponent(typeof(ext.UICircle))
+            circle.FillPercent = 40
+            fill = circle.FillPercent
+
+            function update()
+                -- this update runs before the button's: at frame 31 the button has counted 30 frames
+                if CS.UnityEngine.Time.frameCount == 31 then
+                    remaining = button.CooldownPercentRemaining
+                    inEffect = button.CooldownInEffect
+                    CS.UnityEngine.Application.Quit()
+                end
+            end", 60);
+
+        Assert.Equal(75, env.Get<int>("remaining"));
+        Assert.True(env.Get<bool>("inEffect"));
+        Assert.Equal(0.5, env.Get<double>("defaultAlpha"));
+        Assert.Equal("1 0.5 0 1", env.Get<string>("color"));
+        Assert.Equal("2 -3", env.Get<string>("distance"));
+        Assert.Equal(40, env.Get<int>("fill"));
+    }
+}

@@ -1,5 +1,4 @@
 using XLua;
-using XLua.CSObjectWrap;
 using Xunit;
 
 public class DragonBonesTests
@@ -7,11 +6,6 @@ public class DragonBonesTests
     [Fact]
     public void ScriptsReachSkeletalGeometryAndData()
     {
-        // Until the generated register joins the build, the wraps are added to the shared env here.
-        ObjectTranslator translator = LuaBehaviour.luaEnv.translator;
-        translator.DelayWrapLoader(typeof(DragonBones.Matrix), DragonBonesMatrixWrap.__Register);
-        translator.DelayWrapLoader(typeof(DragonBones.RectangleBoundingBoxData), DragonBonesRectangleBoundingBoxDataWrap.__Register);
-        translator.DelayWrapLoader(typeof(DragonBones.ArmatureData), DragonBonesArmatureDataWrap.__Register);
         LuaTable env = LuaStart.Run(@"
             local m = CS.DragonBones.Matrix()
             m.a, m.b, m.c, m.d, m.tx, m.ty = 2, 1, -1, 3, 5, -7

@@ -10,7 +10,6 @@ using Common.AssetSystem;
 using HotFix;
 using UnityEngine;
 using XLua;
-using XLua.CSObjectWrap;
 using Xunit;
 
 public class HotFixUpdateTests : IDisposable
@@ -167,8 +166,6 @@ public class HotFixUpdateTests : IDisposable
     {
         Local("version.txt", "1.0");
         m_Server.Files["version.txt"] = B("1.1");
-        LuaBehaviour.luaEnv.translator.DelayWrapLoader(typeof(AppDefine), AppDefineWrap.__Register);
-        LuaBehaviour.luaEnv.translator.DelayWrapLoader(typeof(HotFixUpdate), HotFixHotFixUpdateWrap.__Register);
         LuaTable env = LuaStart.Run(@"
             CS.AppDefine.RemoteAssetServerUrl = '" + m_Server.Url + @"'
             local H = CS.HotFix.HotFixUpdate

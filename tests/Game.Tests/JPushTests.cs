@@ -1,15 +1,11 @@
 using UnityEngine;
 using XLua;
-using XLua.CSObjectWrap;
 using Xunit;
 
 public class JPushTests
 {
-    // Binds the two types through their generated wraps, as the generated register does.
     static LuaTable Run(string eventName, string script, int maxFrames)
     {
-        LuaBehaviour.luaEnv.translator.DelayWrapLoader(typeof(JPushManager), JPushManagerWrap.__Register);
-        LuaBehaviour.luaEnv.translator.DelayWrapLoader(typeof(JPush.JsonHelper), JPushJsonHelperWrap.__Register);
         return LuaStart.Run(@"
             local M, D, J, EVENT = CS.JPushManager, CS.EventDispatcher.Instance, CS.JPush.JsonHelper, '" + eventName + @"'
             got = {}

@@ -8,22 +8,10 @@ using System.Threading;
 using System.Threading.Tasks;
 using UnityEngine;
 using XLua;
-using XLua.CSObjectWrap;
 using Xunit;
 
 public class LuaHelpersTests
 {
-    // Binds the types through their generated wraps, as the generated register does.
-    static LuaTable Run(string script, int maxFrames)
-    {
-        ObjectTranslator translator = LuaBehaviour.luaEnv.translator;
-        translator.DelayWrapLoader(typeof(TileSystem), TileSystemWrap.__Register);
-        translator.DelayWrapLoader(typeof(TimeManager), TimeManagerWrap.__Register);
-        translator.DelayWrapLoader(typeof(LuaAsynFuncMgr), LuaAsynFuncMgrWrap.__Register);
-        translator.DelayWrapLoader(typeof(UnityEngineObjectExtention), UnityEngineObjectExtentionWrap.__Register);
-        return LuaStart.Run(script, maxFrames);
-    }
-
     // Runs frames, letting real time pass, until the script quits.
     static void FramesUntilQuit()
     {
@@ -39,7 +27,7 @@ public class LuaHelpersTests
     [Fact]
     public void QuadKeysAndPixelsFromLua()
     {
-        LuaTable env = Run(@"
+        LuaTable env = LuaStart.Run(@"
             local T = CS.TileSystem
             key = T.TileXYToQuadKey(3, 5, 3)
             x, y, lod = T.QuadKeyToTileXY(key)
@@ -57,7 +45,7 @@ public class LuaHelpersTests
         PlayerLoop.FrameTime = 0.1f;
         try
         {
-            LuaTable env = Run(@"
+            LuaTable env = LuaStart.Run(@"
                 local tm = CS.TimeManager()
                 got, other, fired = {}, {}, 0
                 tm:StartCountDown(3, 'a', function(left) got[#got + 1] = left end, 1)
@@ -120,7 +108,7 @@ public class LuaHelpersTests
         closed.Start();
         int closedPort = ((IPEndPoint)closed.LocalEndpoint).Port;
         closed.Stop();
-        LuaTable env = Run(@"
+        LuaTable env = LuaStart.Run(@"
             local url = 'http://127.0.0.1:" + port + @"/'
             CS.LuaAsynFuncMgr():Init()
             local mgr = CS.LuaAsynFuncMgr.Instance
@@ -141,7 +129,7 @@ public class LuaHelpersTests
     [Fact]
     public void JsonRoundTripsNestedTablesAndArrays()
     {
-        LuaTable env = Run(@"
+        LuaTable env = LuaStart.Run(@"
             local mgr = CS.LuaAsynFuncMgr()
             json = mgr:MakeJson({ name = 'x', list = { 1, 2.5, { deep = true } }, empty = {} })
             local back = mgr:ParseJsonToLuaTable(json)
@@ -167,7 +155,7 @@ public class LuaHelpersTests
             w.Write((short)(channels * 2)); w.Write((short)16);
             w.Write(Encoding.ASCII.GetBytes("data")); w.Write(dataSize); w.Write(new byte[dataSize]);
         }
-        LuaTable env = Run(@"
+        LuaTable env = LuaStart.Run(@"
             local mgr = CS.LuaAsynFuncMgr()
             local left = 2
             local function done() left = left - 1 if left == 0 then CS.UnityEngine.Application.Quit() end end
@@ -189,7 +177,7 @@ public class LuaHelpersTests
     [Fact]
     public void IsNullFromLuaSeesDestroyedObjects()
     {
-        LuaTable env = Run(@"
+        LuaTable env = LuaStart.Run(@"
             local E = CS.UnityEngineObjectExtention
             local go = CS.UnityEngine.GameObject('gone')
             CS.UnityEngine.Object.DestroyImmediate(go)

@@ -63,11 +63,6 @@ public class SMSManagerLuaTests
     [Fact]
     public void LuaSendsThroughSMSManagerAndReadsTheResponse()
     {
-        var translator = LuaBehaviour.luaEnv.translator;
-        translator.DelayWrapLoader(typeof(SMSManager), XLua.CSObjectWrap.SMSManagerWrap.__Register);
-        translator.DelayWrapLoader(typeof(Aliyun.Acs.Dysmsapi.Model.V20170525.SendSmsResponse), XLua.CSObjectWrap.AliyunAcsDysmsapiModelV20170525SendSmsResponseWrap.__Register);
-        translator.DelayWrapLoader(typeof(Aliyun.Acs.Dysmsapi.Model.V20170525.QuerySendDetailsResponse), XLua.CSObjectWrap.AliyunAcsDysmsapiModelV20170525QuerySendDetailsResponseWrap.__Register);
-        translator.DelayWrapLoader(typeof(Aliyun.Acs.Dysmsapi.Model.V20170525.QuerySendDetailsResponse.QuerySendDetails_SmsSendDetailDTO), XLua.CSObjectWrap.AliyunAcsDysmsapiModelV20170525QuerySendDetailsResponseQuerySendDetails_SmsSendDetailDTOWrap.__Register);
         Aliyun.SmsService.AddTemplate(SMSManager.tempIds[StateBridge.gameArea], "您的验证码为${code}");
         var env = LuaStart.Run(@"
             local sent = CS.SMSManager.SendSms('13700000000', '5678', 'ak', '牌局')

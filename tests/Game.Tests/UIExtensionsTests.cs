@@ -1,6 +1,5 @@
 using UnityEngine.UI.Extensions;
 using XLua;
-using XLua.CSObjectWrap;
 using Xunit;
 
 public class UIExtensionsTests
@@ -8,11 +7,6 @@ public class UIExtensionsTests
     [Fact]
     public void ScriptDrivesExtensionComponentsThroughTheirWraps()
     {
-        // The generated register is not in the build yet: hand these types their wraps.
-        ObjectTranslator translator = LuaBehaviour.luaEnv.translator;
-        translator.DelayWrapLoader(typeof(CooldownButton), UnityEngineUIExtensionsCooldownButtonWrap.__Register);
-        translator.DelayWrapLoader(typeof(NicerOutline), UnityEngineUIExtensionsNicerOutlineWrap.__Register);
-        translator.DelayWrapLoader(typeof(UICircle), UnityEngineUIExtensionsUICircleWrap.__Register);
 
         LuaTable env = LuaStart.Run(@"
             local ext = CS.UnityEngine.UI.Extensions

@@ -4,7 +4,6 @@ using Common.AssetSystem;
 using UnityEngine;
 using UnityEngine.UI;
 using XLua;
-using XLua.CSObjectWrap;
 using Xunit;
 
 public class WindowTests
@@ -146,8 +145,6 @@ public class WindowTests
     [Fact]
     public void ScriptOpensALuaWindowWhoseScriptSeesTheData()
     {
-        // Until the generated register joins the build, the wrap is added to the shared env here.
-        LuaBehaviour.luaEnv.translator.DelayWrapLoader(typeof(WindowNodeInitParam), WindowNodeInitParamWrap.__Register);
         LuaTable env = LuaStart.Run(@"
             local shelf = CS.UnityEngine.GameObject()
             shelf:SetActive(false)

@@ -40,9 +40,6 @@ namespace UnityEngine
 
         public void Apply() { }
 
-        public Color GetPixel(int x, int y) { return m_Pixels[y * width + x]; }
-        public void SetPixel(int x, int y, Color color) { m_Pixels[y * width + x] = color; }
-
         public byte[] EncodeToPNG()
         {
             var raw = new MemoryStream();

@@ -158,7 +158,6 @@ namespace UnityEngine
             return list.ToArray();
         }
 
-        public static GameObject Find(string name) { return PlayerLoop.Objects.FirstOrDefault(g => g.name == name && g.activeInHierarchy); }
 
         /// <summary>Calls methodName(value) on every script of this object, as UnitySendMessage does for a native plugin.</summary>
         public void SendMessage(string methodName, object value)
@@ -172,6 +171,8 @@ namespace UnityEngine
                 catch (TargetInvocationException e) { Debug.LogException(e.InnerException); }
             }
         }
+
+        public static GameObject Find(string name) { return PlayerLoop.Objects.FirstOrDefault(g => g.name == name && g.activeInHierarchy); }
 
         internal GameObject CloneTree(Dictionary<Object, Object> map, Transform parent)
         {
@@ -282,9 +283,6 @@ namespace UnityEngine
         public void StopAllCoroutines() { PlayerLoop.StopCoroutines(c => c.owner == this); }
 
         public void Invoke(string methodName, float time) { PlayerLoop.AddInvoke(this, methodName, Time.time + time); }
-        public void CancelInvoke(string methodName) { PlayerLoop.CancelInvokes(this, methodName); }
-        public void CancelInvoke() { PlayerLoop.CancelInvokes(this, null); }
-        public bool IsInvoking(string methodName) { return PlayerLoop.IsInvoking(this, methodName); }
 
         internal override void SendEnable(bool on)
         {
@@ -292,7 +290,6 @@ namespace UnityEngine
             if (!on) StopAllCoroutines();
         }
 
-        public static void print(object message) { Debug.Log(message); }
     }
 
     public class Transform : Component, IEnumerable
@@ -317,7 +314,6 @@ namespace UnityEngine
             set { SetParent(value); }
         }
 
-        public Transform root { get { return m_Parent == null ? this : m_Parent.root; } }
         public int childCount { get { return children.Count; } }
         public Transform GetChild(int index) { return children[index]; }
         public IEnumerator GetEnumerator() { return children.ToList().GetEnumerator(); }
@@ -338,8 +334,6 @@ namespace UnityEngine
                 localPosition = new Vector3(d.x / s.x, d.y / s.y, d.z / s.z);
             }
         }
-        public Vector3 localEulerAngles { get { return localRotation.eulerAngles; } set { localRotation = Quaternion.Euler(value); } }
-        public Vector3 eulerAngles { get { return rotation.eulerAngles; } set { rotation = Quaternion.Euler(value); } }
 
         static Quaternion Inverse(Quaternion q) { return new Quaternion(-q.x, -q.y, -q.z, q.w); }
 
@@ -357,6 +351,8 @@ namespace UnityEngine
             if (!was && gameObject.activeInHierarchy) gameObject.Activate();
         }
 
+        public Transform Find(string n) { return children.FirstOrDefault(c => c.name == n || c.gameObject.name == n); }
+
         public int GetSiblingIndex() { return m_Parent == null ? 0 : m_Parent.children.IndexOf(this); }
         public void SetSiblingIndex(int index)
         {
@@ -364,28 +360,21 @@ namespace UnityEngine
             m_Parent.children.Remove(this);
             m_Parent.children.Insert(Mathf.Clamp(index, 0, m_Parent.children.Count), this);
         }
-        public void SetAsLastSibling() { SetSiblingIndex(int.MaxValue); }
-        public void SetAsFirstSibling() { SetSiblingIndex(0); }
 
-        public Transform Find(string n) { return children.FirstOrDefault(c => c.name == n || c.gameObject.name == n); }
-        public bool IsChildOf(Transform p) { for (Transform t = this; t != null; t = t.m_Parent) if (t == p) return true; return false; }
     }
 
     public sealed class RectTransform : Transform
     {
         public Vector2 sizeDelta { get; set; }
         public Vector2 pivot { get; set; } = new Vector2(0.5f, 0.5f);
-        public Vector2 anchorMin { get; set; } = new Vector2(0.5f, 0.5f);
-        public Vector2 anchorMax { get; set; } = new Vector2(0.5f, 0.5f);
-        public Vector2 anchoredPosition { get { return localPosition; } set { localPosition = new Vector3(value.x, value.y, localPosition.z); } }
 
-        /// <summary>With the anchors together (the stand-in's only layout), the rect is sizeDelta around the pivot.</summary>
+        /// <summary>With no anchors (the stand-in's only layout), the rect is sizeDelta around the pivot.</summary>
         public Rect rect { get { return new Rect(-pivot.x * sizeDelta.x, -pivot.y * sizeDelta.y, sizeDelta.x, sizeDelta.y); } }
 
         internal override void CopyFrom(Transform t)
         {
             base.CopyFrom(t);
-            if (t is RectTransform r) { sizeDelta = r.sizeDelta; pivot = r.pivot; anchorMin = r.anchorMin; anchorMax = r.anchorMax; }
+            if (t is RectTransform r) { sizeDelta = r.sizeDelta; pivot = r.pivot; }
         }
     }
 }

@@ -150,16 +150,6 @@ namespace UnityEngine
             s_Invokes.Add(new PendingInvoke { target = target, method = method, at = at });
         }
 
-        internal static void CancelInvokes(MonoBehaviour target, string method)
-        {
-            s_Invokes.RemoveAll(i => i.target == target && (method == null || i.method == method));
-        }
-
-        internal static bool IsInvoking(MonoBehaviour target, string method)
-        {
-            return s_Invokes.Any(i => i.target == target && i.method == method);
-        }
-
         internal static void ScheduleDestroy(Object obj, float at)
         {
             s_Destroys.Add(new KeyValuePair<Object, float>(obj, at));
@@ -205,7 +195,6 @@ namespace UnityEngine
         public static float deltaTime { get; internal set; }
         public static float unscaledTime { get; internal set; }
         public static float unscaledDeltaTime { get; internal set; }
-        public static float realtimeSinceStartup { get { return unscaledTime; } }
         public static float timeScale { get; set; } = 1f;
         public static int frameCount { get; internal set; }
     }
@@ -213,9 +202,6 @@ namespace UnityEngine
     public static class Debug
     {
         public static void Log(object message) { Console.WriteLine(message); }
-        public static void LogFormat(string format, params object[] args) { Console.WriteLine(format, args); }
-        public static void LogWarning(object message) { Console.WriteLine("Warning: " + message); }
-        public static void LogWarningFormat(string format, params object[] args) { LogWarning(string.Format(format, args)); }
         public static void LogError(object message) { Console.Error.WriteLine("Error: " + message); }
         public static void LogErrorFormat(string format, params object[] args) { LogError(string.Format(format, args)); }
         public static void LogException(Exception exception) { Console.Error.WriteLine("Exception: " + exception); }
@@ -238,13 +224,9 @@ namespace UnityEngine
         public static string persistentDataPath { get { return Folder("persistent"); } }
         public static string temporaryCachePath { get { return Folder("cache"); } }
         public static string streamingAssetsPath { get { return Folder("streaming"); } }
-        public static string dataPath { get { return Folder("data"); } }
 
         /// <summary>Set by the host; a desktop player by default.</summary>
         public static RuntimePlatform platform { get; set; } = RuntimePlatform.LinuxPlayer;
-        public static bool isEditor { get { return false; } }
-        public static bool isPlaying { get { return true; } }
-        public static string version { get; set; } = "1.0.0";
 
         /// <summary>True once Quit was called; the host ends its loop on it.</summary>
         public static bool isQuitting { get; set; }
@@ -261,25 +243,18 @@ namespace UnityEngine
     public static class Input
     {
         internal static readonly HashSet<string> s_Held = new HashSet<string>();
-        static readonly HashSet<string> s_Down = new HashSet<string>(), s_Up = new HashSet<string>();
+        static readonly HashSet<string> s_Up = new HashSet<string>();
 
-        public static Vector3 mousePosition { get; set; }
-
-        /// <summary>Set by the host: presses or releases a button; GetButtonDown / GetButtonUp see it until the frame ends.</summary>
+        /// <summary>Set by the host: presses or releases a button; GetButtonUp sees a release until the frame ends.</summary>
         public static void SetButton(string buttonName, bool pressed)
         {
-            if (pressed && s_Held.Add(buttonName)) s_Down.Add(buttonName);
+            if (pressed) s_Held.Add(buttonName);
             if (!pressed && s_Held.Remove(buttonName)) s_Up.Add(buttonName);
         }
 
-        public static bool GetButton(string buttonName) { return s_Held.Contains(buttonName); }
-        public static bool GetButtonDown(string buttonName) { return s_Down.Contains(buttonName); }
         public static bool GetButtonUp(string buttonName) { return s_Up.Contains(buttonName); }
-        public static bool GetMouseButton(int button) { return GetButton("Fire" + (button + 1)); }
-        public static bool GetMouseButtonDown(int button) { return GetButtonDown("Fire" + (button + 1)); }
-        public static bool GetMouseButtonUp(int button) { return GetButtonUp("Fire" + (button + 1)); }
 
-        internal static void EndFrame() { s_Down.Clear(); s_Up.Clear(); }
+        internal static void EndFrame() { s_Up.Clear(); }
     }
 
     public class TextAsset : Object

@@ -14,8 +14,6 @@ namespace UnityEngine.Events
     public abstract class UnityEventBase
     {
         protected readonly List<Delegate> m_Calls = new List<Delegate>();
-        public void RemoveAllListeners() { m_Calls.Clear(); }
-        public int GetListenerCount() { return m_Calls.Count; }
         protected void Call(params object[] args) { foreach (Delegate d in m_Calls.ToArray()) d.DynamicInvoke(args); }
     }
 
@@ -68,12 +66,7 @@ namespace UnityEngine.EventSystems
         public Vector2 position { get; set; }
         public Vector2 delta { get; set; }
         public Vector2 scrollDelta { get; set; }
-        public Vector2 pressPosition { get; set; }
-        public bool dragging { get; set; }
-        public int pointerId { get; set; }
-        public int clickCount { get; set; }
         public InputButton button { get; set; }
-        public GameObject pointerPress { get; set; }
     }
 
     public abstract class UIBehaviour : MonoBehaviour
@@ -95,7 +88,6 @@ namespace UnityEngine.UI
     public abstract class Graphic : UIBehaviour
     {
         public Color color { get; set; } = Color.white;
-        public bool raycastTarget { get; set; } = true;
         public RectTransform rectTransform { get { return transform as RectTransform; } }
         public Material material { get; set; }
 
@@ -121,7 +113,6 @@ namespace UnityEngine.UI
     public class Image : MaskableGraphic
     {
         public Sprite sprite { get; set; }
-        public float fillAmount { get; set; } = 1f;
     }
 
     public class Text : MaskableGraphic

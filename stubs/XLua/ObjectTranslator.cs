@@ -78,7 +78,7 @@ namespace XLua
         }
 
         // Binds the type's public members by reflection (for a wrap that has no generated body).
-        public static void ReflectionWrap(IntPtr L, Type type, bool privateAccessible = false)
+        public static void ReflectionWrap(IntPtr L, Type type)
             => ObjectTranslatorPool.Instance.Find(L).ReflectionWrap(L, type);
 
         public static void RegisterObject(IntPtr L, ObjectTranslator translator, int idx, string name, object obj)

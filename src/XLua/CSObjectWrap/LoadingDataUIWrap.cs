@@ -1,13 +1,11 @@
 using XLua;
+using RealStatePtr = System.IntPtr;
 
 namespace XLua.CSObjectWrap
 {
-    /// <summary>
-    /// Scripts reach LoadingDataUI through the runtime's reflection binding.
-    /// </summary>
     public class LoadingDataUIWrap
     {
-        public static void __Register(System.IntPtr L)
+        public static void __Register(RealStatePtr L)
         {
             Utils.ReflectionWrap(L, typeof(LoadingDataUI));
         }

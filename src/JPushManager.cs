@@ -121,7 +121,7 @@ public class JPushManager
     /// <summary>A local notification at a time of the device's clock.</summary>
     public static void AddLocalNotificationByDate(int notifyId, string title, string content, int year, int month, int day, int hour, int min, int sec, int badge, string extrasKey)
     {
-        int seconds = (int)(new DateTime(year, month, day, hour, min, sec) - DateTime.Now).TotalSeconds;
+        int seconds = (int)Math.Ceiling((new DateTime(year, month, day, hour, min, sec) - DateTime.Now).TotalSeconds);
         AddLocalNotification(notifyId, title, content, seconds, badge, extrasKey);
     }
 

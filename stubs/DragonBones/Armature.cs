@@ -9,7 +9,10 @@ namespace DragonBones
 {
     public class Armature
     {
+        internal readonly List<Bone> _bones = new List<Bone>();
         readonly List<Slot> _slots = new List<Slot>();
+
+        public Bone GetBone(string name) { return _bones.Find(bone => bone.name == name); }
 
         public List<Slot> GetSlots() { return _slots; }
     }
@@ -17,6 +20,9 @@ namespace DragonBones
     public class Bone
     {
         public readonly Matrix globalTransformMatrix = new Matrix();
+
+        public string name { get { return boneData.name; } }
+        public BoneData boneData { get; internal set; }
     }
 
     public abstract class Slot
@@ -30,11 +36,11 @@ namespace DragonBones
         public int displayIndex { get; set; } = -1;
         public string name { get { return slotData.name; } }
         public List<object> displayList { get; set; } = new List<object>();
-        public SlotData slotData { get; protected set; }
+        public SlotData slotData { get; internal set; }
         public List<DisplayData> rawDisplayDatas { get; set; } = new List<DisplayData>();
         public object rawDisplay { get; protected set; }
         public object meshDisplay { get; protected set; }
-        public Bone parent { get; protected set; }
+        public Bone parent { get; internal set; }
 
         /// <summary>The bounding box of the current display data, if it is a bounding-box display.</summary>
         public BoundingBoxData boundingBoxData

@@ -158,6 +158,7 @@ namespace DragonBones
     public class SlotData
     {
         public string name;
+        public BoneData parent;
     }
 
     public class ConstraintData
@@ -218,7 +219,22 @@ namespace DragonBones
 
     public class WeightData { }
 
-    public class DragonBonesData { }
+    /// <summary>The data of one skeleton file: its armatures by name.</summary>
+    public class DragonBonesData
+    {
+        public readonly Dictionary<string, ArmatureData> armatures = new Dictionary<string, ArmatureData>();
+
+        public void AddArmature(ArmatureData value)
+        {
+            value.parent = this;
+            armatures[value.name] = value;
+        }
+
+        public ArmatureData GetArmature(string armatureName)
+        {
+            return armatures.TryGetValue(armatureName, out ArmatureData value) ? value : null;
+        }
+    }
 
     public class TextureAtlasData { }
 

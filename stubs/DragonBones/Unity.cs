@@ -2,7 +2,8 @@
 // UnityCombineMeshs, CombineMeshInfo, MeshBuffer, UnityDragonBonesData, DragonBoneEventDispatcher,
 // UnityFactory, UnityFactoryHelper, UnitySlot, UnityUGUIDisplay). There is no renderer: combining
 // meshes groups the slots whose meshes would be combined, and the buffers hold no vertices.
-// There is no skeleton-file parser either, so the factory holds only the data it is given.
+// There is no skeleton-file parser either, so the factory holds only the data it is given and builds
+// armatures from it.
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
@@ -72,6 +73,31 @@ namespace DragonBones
         public static readonly UnityFactory factory = new UnityFactory();
 
         readonly Dictionary<string, DragonBonesData> _dragonBonesDataMap = new Dictionary<string, DragonBonesData>();
+
+        public void AddDragonBonesData(DragonBonesData data, string name)
+        {
+            _dragonBonesDataMap[name] = data;
+        }
+
+        /// <summary>
+        /// Builds the named armature of the named data: a bone for each BoneData, and a slot for each
+        /// SlotData on its parent bone, showing the first of the default skin's displays for it. Null when either is not found.
+        /// </summary>
+        public Armature BuildArmature(string armatureName, string dragonBonesName)
+        {
+            ArmatureData data = _dragonBonesDataMap.TryGetValue(dragonBonesName, out DragonBonesData dragonBonesData) ? dragonBonesData.GetArmature(armatureName) : null;
+            if (data == null) return null;
+            var armature = new Armature();
+            armature._bones.AddRange(data.sortedBones.Select(boneData => new Bone { boneData = boneData }));
+            foreach (SlotData slotData in data.sortedSlots)
+            {
+                List<DisplayData> displays = null;
+                if (data.defaultSkin != null) data.defaultSkin.displays.TryGetValue(slotData.name, out displays);
+                Bone parent = armature._bones.Find(bone => bone.boneData == slotData.parent);
+                armature.GetSlots().Add(new UnitySlot { slotData = slotData, parent = parent, rawDisplayDatas = displays ?? new List<DisplayData>(), displayIndex = displays != null ? 0 : -1 });
+            }
+            return armature;
+        }
 
         /// <summary>Drops the named data; with no object pool here, disposing it is dropping it.</summary>
         public void RemoveDragonBonesData(string name, bool disposeData = true)

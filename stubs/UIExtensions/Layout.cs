@@ -63,6 +63,15 @@ namespace UnityEngine.UI.Extensions
         ScrollRect scrollRect { get { return GetComponent<ScrollRect>(); } }
         int pages { get { return scrollRect.content.childCount; } }
 
+        /// <summary>Connects the helper on the scrollbar of the snap's direction, adding one where there is none.</summary>
+        void Start()
+        {
+            Scrollbar scrollbar = vertical ? scrollRect.verticalScrollbar : scrollRect.horizontalScrollbar;
+            if (scrollbar == null) return;
+            ScrollSnapScrollbarHelper helper = scrollbar.GetComponent<ScrollSnapScrollbarHelper>();
+            (helper != null ? helper : scrollbar.gameObject.AddComponent<ScrollSnapScrollbarHelper>()).ss = this;
+        }
+
         /// <summary>The page nearest the scroll position (the first page is at the top of a vertical snap).</summary>
         internal int CurrentPage()
         {

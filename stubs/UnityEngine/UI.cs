@@ -161,6 +161,8 @@ namespace UnityEngine.UI
         public bool horizontal { get; set; } = true;
         public bool vertical { get; set; } = true;
         public Vector2 velocity { get; set; }
+        public Scrollbar horizontalScrollbar { get; set; }
+        public Scrollbar verticalScrollbar { get; set; }
 
         protected virtual void LateUpdate() { }
         public virtual void OnBeginDrag(PointerEventData eventData) { }

@@ -57,16 +57,20 @@ public class JPushTests
                 M.RemoveLocalNotification(8)
                 M.SetLocalNotification(0, 'key', 9, 'now')
                 M.SendLocalNotification('key')
+                local t = os.date('*t', os.time() + 3)
+                M.AddLocalNotificationByDate(10, 'dated', 'c', t.year, t.month, t.day, t.hour, t.min, t.sec, 0, 'z')
             end
             function update()
                 if #got == 1 and not dueAt then firstTitle = got[1]:match('""title"":""(%a+)""') end
                 if #got == 2 and not dueAt then dueAt = CS.UnityEngine.Time.unscaledTime end
+                if #got == 3 and not datedAt then datedAt = CS.UnityEngine.Time.unscaledTime end
                 count = #got
                 secondTitle = got[2] and got[2]:match('""title"":""(%a+)""')
             end", 200);
         Assert.Equal("now", env.Get<string>("firstTitle"));
         Assert.Equal("due", env.Get<string>("secondTitle"));
         Assert.InRange(env.Get<float>("dueAt"), 2f, 2.1f);
-        Assert.Equal(2, env.Get<int>("count"));
+        Assert.InRange(env.Get<float>("datedAt"), 3f, 3.1f);
+        Assert.Equal(3, env.Get<int>("count"));
     }
 }

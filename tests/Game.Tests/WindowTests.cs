@@ -114,6 +114,53 @@ public class WindowTests
         Assert.Equal(1, timeOuts);
     }
 
+    /// <summary>A child of the window's prefab, set into the window's serialized field, as the scene set-up does.</summary>
+    static T Serialized<T>(WindowBase window, string field) where T : Component
+    {
+        T part = new GameObject(field).AddComponent<T>();
+        part.transform.SetParent(window.transform, false);
+        window.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(window, part);
+        return part;
+    }
+
+    [Fact]
+    public void LoadingDataShowsItsTipsThenCallsBackAndClosesOnceAtItsTime()
+    {
+        PlayerLoop.Reset();
+        var prefab = new GameObject("LoadingDataUI").AddComponent<LoadingDataUI>();
+        Serialized<Text>(prefab, "m_ContentText");
+        Resources.Register("LoadingDataUI", prefab.gameObject);
+        int timeOuts = 0;
+        var data = new LoadingDataUIData { TipsContent = "loading", MaxLastTime = 1, MaxTimeCloseWindowCallBack = () => timeOuts++ };
+
+        WindowNode node = WindowManager.Instance.OpenWindow(new WindowNodeInitParam("LoadingDataUI") { WindowData = data });
+        Assert.Equal("loading", node.Window.GetComponentInChildren<Text>().text);
+        Frames(58);
+        Assert.Equal(0, timeOuts);
+        Frames(4);
+        Assert.Equal(1, timeOuts);
+        Assert.True(node.Window == null);
+        Frames(120);
+        Assert.Equal(1, timeOuts);
+    }
+
+    [Fact]
+    public void LoadingShowsItsTipsAndProgressAndARefreshChangesBoth()
+    {
+        PlayerLoop.Reset();
+        var prefab = new GameObject("LoadingUI").AddComponent<LoadingUI>();
+        Serialized<Text>(prefab, "m_TipsText");
+        Serialized<Slider>(prefab, "m_ProgressSlider");
+        Resources.Register("LoadingUI", prefab.gameObject);
+
+        WindowNode node = WindowManager.Instance.OpenWindow(new WindowNodeInitParam("LoadingUI") { WindowData = new LoadingUIData("fetching", 0.5f) });
+        Text tips = node.Window.GetComponentInChildren<Text>();
+        Slider progress = node.Window.GetComponentInChildren<Slider>();
+        Assert.Equal(("fetching", 0.5f), (tips.text, progress.value));
+        node.Window.RefreshWindowData(new LoadingUIData("unpacking", 0.75f));
+        Assert.Equal(("unpacking", 0.75f), (tips.text, progress.value));
+    }
+
     [Fact]
     public void SpritesGoOntoImagesAtOnceOrAfterTheLoadAndMissingOnesChangeNothing()
     {

@@ -82,12 +82,8 @@ public class WindowTests
         var prefab = new GameObject(MatchLoadingUI.UIAssetName);
         prefab.SetActive(false);
         var ui = prefab.AddComponent<MatchLoadingUI>();
-        var spin = new GameObject("Spin").transform;
-        spin.SetParent(prefab.transform, false);
-        var text = new GameObject("Text").AddComponent<Text>();
-        text.transform.SetParent(prefab.transform, false);
-        typeof(MatchLoadingUI).GetField("m_AnimationTransform", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(ui, spin);
-        typeof(MatchLoadingUI).GetField("m_ContentText", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(ui, text);
+        Serialize(ui, "m_AnimationTransform", new GameObject("Spin").transform);
+        Serialize(ui, "m_ContentText", new GameObject("Text").AddComponent<Text>());
         prefab.SetActive(true);
         Resources.Register(MatchLoadingUI.UIAssetName, prefab);
         Time.timeScale = 0f;
@@ -114,13 +110,11 @@ public class WindowTests
         Assert.Equal(1, timeOuts);
     }
 
-    /// <summary>A child of the window's prefab, set into the window's serialized field, as the scene set-up does.</summary>
-    static T Serialized<T>(WindowBase window, string field) where T : Component
+    /// <summary>Makes the part a child of the window's prefab and sets it into the window's serialized field, as the scene set-up does.</summary>
+    static void Serialize(WindowBase window, string field, Component part)
     {
-        T part = new GameObject(field).AddComponent<T>();
         part.transform.SetParent(window.transform, false);
         window.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(window, part);
-        return part;
     }
 
     [Fact]
@@ -128,7 +122,7 @@ public class WindowTests
     {
         PlayerLoop.Reset();
         var prefab = new GameObject("LoadingDataUI").AddComponent<LoadingDataUI>();
-        Serialized<Text>(prefab, "m_ContentText");
+        Serialize(prefab, "m_ContentText", new GameObject().AddComponent<Text>());
         Resources.Register("LoadingDataUI", prefab.gameObject);
         int timeOuts = 0;
         var data = new LoadingDataUIData { TipsContent = "loading", MaxLastTime = 1, MaxTimeCloseWindowCallBack = () => timeOuts++ };
@@ -149,8 +143,8 @@ public class WindowTests
     {
         PlayerLoop.Reset();
         var prefab = new GameObject("LoadingUI").AddComponent<LoadingUI>();
-        Serialized<Text>(prefab, "m_TipsText");
-        Serialized<Slider>(prefab, "m_ProgressSlider");
+        Serialize(prefab, "m_TipsText", new GameObject().AddComponent<Text>());
+        Serialize(prefab, "m_ProgressSlider", new GameObject().AddComponent<Slider>());
         Resources.Register("LoadingUI", prefab.gameObject);
 
         WindowNode node = WindowManager.Instance.OpenWindow(new WindowNodeInitParam("LoadingUI") { WindowData = new LoadingUIData("fetching", 0.5f) });

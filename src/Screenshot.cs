@@ -60,6 +60,7 @@ public class Screenshot : MonoBehaviour
         yield return 0;
 
         byte[] bytes = textureScreen.EncodeToPNG();
+        Destroy(textureScreen);
         
         System.IO.File.WriteAllBytes(sspath, bytes);
        

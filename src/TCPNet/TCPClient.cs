@@ -157,10 +157,8 @@ namespace TCPNet
             catch (SocketException sex)
             {
                 Debug.LogErrorFormat("SocketException  code:{0}, massage:{1}", sex.ErrorCode, sex.Message);
-                // A failed connect is queued as a disconnect rather than CONNECT_EVENT_FAIL, so
-                // m_CallBack is not called with false on this path.
                 if (m_SocketEventQueue.Contains(SocketEvent.CONNECT_EVENT_FAIL) == false)
-                    m_SocketEventQueue.Enqueue(SocketEvent.CONNECT_EVENT_DISCONNECT);
+                    m_SocketEventQueue.Enqueue(SocketEvent.CONNECT_EVENT_FAIL);
             }
         }
 
@@ -175,7 +173,7 @@ namespace TCPNet
             }
             else
             {
-                m_SocketEventQueue.Enqueue(SocketEvent.CONNECT_EVENT_DISCONNECT);
+                m_SocketEventQueue.Enqueue(SocketEvent.CONNECT_EVENT_FAIL);
             }
         }
 
@@ -287,6 +285,8 @@ namespace TCPNet
                         // Clearing IsStartUp lets StartUpTCPNet build a fresh socket for the next
                         // connection.
                         IsStartUp = false;
+                        if (_Socket != null)
+                            _Socket.Close();
                         _Socket = null;
                         EventDispatcher.Instance.TriggerEvent("Application_ConnectionLost", null);
                     }
@@ -310,7 +310,7 @@ namespace TCPNet
                     {
                         ReciveCallBack(asyncResult);
                     });
-                }, null);
+                }, _Socket);
             }
             catch (SocketException sex)
             {
@@ -328,8 +328,8 @@ namespace TCPNet
             try
             {
                 // After ShutDown or a processed disconnect, _Socket is null, and a late completion
-                // is dropped without re-arming.
-                if (_Socket == null || _Socket.Connected == false)
+                // is dropped without re-arming, as is one from a socket that DisConnect closed.
+                if (_Socket == null || _Socket.Connected == false || asyncResult.AsyncState != _Socket)
                 {
                     return;
                 }
@@ -560,11 +560,14 @@ namespace TCPNet
 
         public void DisConnect()
         {
-            if (_Socket != null && _Socket.Connected == true)
+            if (_Socket != null)
             {
-                _Socket.Shutdown(SocketShutdown.Both);
+                if (_Socket.Connected == true)
+                    _Socket.Shutdown(SocketShutdown.Both);
                 _Socket.Close();
             }
+            // The closed socket is not reused: the next StartUpTCPNet builds a fresh one.
+            IsStartUp = false;
             // Pending events and undispatched messages are dropped so they cannot reach handlers
             // after a deliberate disconnect.
             m_SocketEventQueue.Clear();

@@ -113,6 +113,13 @@ namespace UnityEngine.UI
     public class Image : MaskableGraphic
     {
         public Sprite sprite { get; set; }
+
+        /// <summary>A stand-in sprite is its whole texture: the rect takes the texture's size.</summary>
+        public void SetNativeSize()
+        {
+            if (sprite != null && sprite.texture != null)
+                rectTransform.sizeDelta = new Vector2(sprite.texture.width, sprite.texture.height);
+        }
     }
 
     public class Text : MaskableGraphic

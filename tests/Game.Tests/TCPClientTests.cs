@@ -42,10 +42,9 @@ public class TCPClientTests : IDisposable
         for (int i = 0; i < 10; i++) { Thread.Sleep(5); client.UpdateMessage(); }
     }
 
-    TCPClient Connect(out NetworkStream server, Action<bool> callBack = null)
+    TCPClient Connect(out NetworkStream server, TCPClient client = null)
     {
-        var client = new TCPClient("test");
-        m_Clients.Add(client);
+        if (client == null) m_Clients.Add(client = new TCPClient("test"));
         var accept = m_Listener.AcceptTcpClientAsync();
         client.StartUpTCPNet(false);
         bool? connected = null;
@@ -113,7 +112,7 @@ public class TCPClientTests : IDisposable
     }
 
     [Fact]
-    public void BadLengthServerCloseAndRefusedConnectEachLoseTheConnectionOnce()
+    public void BadLengthAndServerCloseEachLoseTheConnectionOnceARefusedConnectFailsAndDisConnectAllowsAReconnect()
     {
         int lost = 0;
         Action<object> onLost = _ => lost++;
@@ -142,11 +141,23 @@ public class TCPClientTests : IDisposable
             closed.Stop();
             client = new TCPClient("refused");
             client.StartUpTCPNet(false);
-            client.Connect("127.0.0.1", port, ok => { });
-            Pump(client, () => lost > 0);
+            bool? connected = null;
+            client.Connect("127.0.0.1", port, ok => connected = ok);
+            Pump(client, () => connected != null);
             Settle(client);
-            Assert.Equal(1, lost);
+            Assert.False(connected);
+            Assert.Equal(0, lost);
+
+            client = Connect(out server);
+            client.DisConnect();
             Assert.False(client.IsStartUp);
+            Connect(out server, client);
+            int received = 0;
+            client.RegisterParser(4, m => received++);
+            server.Write(Frame(4));
+            Pump(client, () => received == 1);
+            Settle(client);
+            Assert.Equal(0, lost);
 
             lost = 0;
             client = Connect(out server);

@@ -19,6 +19,8 @@ namespace Common.AssetSystem
                 if(null != spriteRender && null != spriteRender.sprite)
                 {
                     image.sprite = spriteRender.sprite;
+                    if(isNativeSize)
+                        image.SetNativeSize();
                 }
             }
             
@@ -49,6 +51,8 @@ namespace Common.AssetSystem
                     if(null != spriteRender && null != spriteRender.sprite)
                     {
                         image.sprite = spriteRender.sprite;
+                        if(isNativeSize)
+                            image.SetNativeSize();
                     }
                 }
             }

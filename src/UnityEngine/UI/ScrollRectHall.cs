@@ -70,7 +70,8 @@ namespace UnityEngine.UI
 
             // The arrow steps by MoveSpace cells. Without a GridLayoutGroup the early return
             // leaves this unbound and the position list empty.
-            m_RightArrow.onClick.AddListener(() => { Move(MoveSpace); });
+            if (m_RightArrow != null)
+                m_RightArrow.onClick.AddListener(() => { Move(MoveSpace); });
         }
 
         protected override void LateUpdate()

@@ -194,10 +194,8 @@ namespace TCPNet
             // 3、当前的协议内容放到字节数组保存
             byte[] completeMessage = new byte[TOTAL_SIZE + message.Length + PROTOCOL_SIZE];
 
-            byte[] len = messagelen;
-
             int offset = 0;
-            Array.Copy(len, 0, completeMessage, offset, TOTAL_SIZE); offset += TOTAL_SIZE;
+            Array.Copy(messagelen, 0, completeMessage, offset, TOTAL_SIZE); offset += TOTAL_SIZE;
 
             Array.Copy(protocol, 0, completeMessage, offset, protocol.Length); offset += protocol.Length;
             Array.Copy(message, 0, completeMessage, offset, message.Length);

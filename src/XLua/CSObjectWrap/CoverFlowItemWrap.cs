@@ -22,23 +22,23 @@ namespace XLua.CSObjectWrap
             // accessors), 3 getters and 3 setters. Adding or removing a registration means
             // updating these numbers.
             Utils.BeginObjectRegister(typeof(CoverFlowItem), L, translator, 0, 10, 3, 3, -1);
-            Utils.RegisterFunc(L, Utils.METHOD_IDX, "SetCoverFlow", (XLua.LuaDLL.lua_CSFunction)_m_SetCoverFlow);
-            Utils.RegisterFunc(L, Utils.METHOD_IDX, "SetSelectState", (XLua.LuaDLL.lua_CSFunction)_m_SetSelectState);
-            Utils.RegisterFunc(L, Utils.METHOD_IDX, "OnPointerDown", (XLua.LuaDLL.lua_CSFunction)_m_OnPointerDown);
-            Utils.RegisterFunc(L, Utils.METHOD_IDX, "OnPointerUp", (XLua.LuaDLL.lua_CSFunction)_m_OnPointerUp);
-            Utils.RegisterFunc(L, Utils.METHOD_IDX, "OnBeginDrag", (XLua.LuaDLL.lua_CSFunction)_m_OnBeginDrag);
-            Utils.RegisterFunc(L, Utils.METHOD_IDX, "OnEndDrag", (XLua.LuaDLL.lua_CSFunction)_m_OnEndDrag);
-            Utils.RegisterFunc(L, Utils.METHOD_IDX, "OnDrag", (XLua.LuaDLL.lua_CSFunction)_m_OnDrag);
-            Utils.RegisterFunc(L, Utils.METHOD_IDX, "IsNull", (XLua.LuaDLL.lua_CSFunction)_m_IsNull);
-            Utils.RegisterFunc(L, Utils.METHOD_IDX, "OnValueChanged", (XLua.LuaDLL.lua_CSFunction)_e_OnValueChanged);
-            Utils.RegisterFunc(L, Utils.METHOD_IDX, "CenterItemOnClicked", (XLua.LuaDLL.lua_CSFunction)_e_CenterItemOnClicked);
-            Utils.RegisterFunc(L, Utils.GETTER_IDX, "CurveOffSetIndex", (XLua.LuaDLL.lua_CSFunction)_g_get_CurveOffSetIndex);
-            Utils.RegisterFunc(L, Utils.GETTER_IDX, "CenterOffSet", (XLua.LuaDLL.lua_CSFunction)_g_get_CenterOffSet);
-            Utils.RegisterFunc(L, Utils.GETTER_IDX, "RealIndex", (XLua.LuaDLL.lua_CSFunction)_g_get_RealIndex);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "SetCoverFlow", _m_SetCoverFlow);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "SetSelectState", _m_SetSelectState);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "OnPointerDown", _m_OnPointerDown);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "OnPointerUp", _m_OnPointerUp);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "OnBeginDrag", _m_OnBeginDrag);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "OnEndDrag", _m_OnEndDrag);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "OnDrag", _m_OnDrag);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "IsNull", _m_IsNull);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "OnValueChanged", _e_OnValueChanged);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "CenterItemOnClicked", _e_CenterItemOnClicked);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "CurveOffSetIndex", _g_get_CurveOffSetIndex);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "CenterOffSet", _g_get_CenterOffSet);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "RealIndex", _g_get_RealIndex);
             
-            Utils.RegisterFunc(L, Utils.SETTER_IDX, "CurveOffSetIndex", (XLua.LuaDLL.lua_CSFunction)_s_set_CurveOffSetIndex);
-            Utils.RegisterFunc(L, Utils.SETTER_IDX, "CenterOffSet", (XLua.LuaDLL.lua_CSFunction)_s_set_CenterOffSet);
-            Utils.RegisterFunc(L, Utils.SETTER_IDX, "RealIndex", (XLua.LuaDLL.lua_CSFunction)_s_set_RealIndex);
+            Utils.RegisterFunc(L, Utils.SETTER_IDX, "CurveOffSetIndex", _s_set_CurveOffSetIndex);
+            Utils.RegisterFunc(L, Utils.SETTER_IDX, "CenterOffSet", _s_set_CenterOffSet);
+            Utils.RegisterFunc(L, Utils.SETTER_IDX, "RealIndex", _s_set_RealIndex);
             
 			
 			Utils.EndObjectRegister(typeof(CoverFlowItem), L, translator, null, null, null, null, null);

@@ -49,9 +49,7 @@ namespace XLua.CSObjectWrap
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
 			
             try {
-                int count = LuaAPI.lua_gettop(L);
-                
-                if(count == 1)
+                if(LuaAPI.lua_gettop(L) == 1)
                 {
 					LuaAsynFuncMgr gen_ret = new LuaAsynFuncMgr();
 					translator.Push(L, gen_ret);

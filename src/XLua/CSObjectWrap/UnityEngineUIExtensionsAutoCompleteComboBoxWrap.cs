@@ -472,7 +472,7 @@ namespace XLua.CSObjectWrap
                 UnityEngine.UI.Extensions.AutoCompleteComboBox gen_to_be_invoked = (UnityEngine.UI.Extensions.AutoCompleteComboBox)translator.FastGetCSObj(L, 1);
                 // The Lua integer is narrowed to int. Values outside the int range wrap around
                 // instead of raising an error, and non-numeric input gives 0.
-                gen_to_be_invoked.ItemsToDisplay = (int)LuaAPI.xlua_tointeger(L, 2);
+                gen_to_be_invoked.ItemsToDisplay = LuaAPI.xlua_tointeger(L, 2);
             } catch(System.Exception gen_e) {
                 return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }

@@ -20,13 +20,13 @@ namespace XLua.CSObjectWrap
             // The counts 0, 2, 0, 0 must match the registrations that follow: no metamethods, two
             // methods, no getters, no setters.
             Utils.BeginObjectRegister(typeof(UnityEngine.UI.Extensions.CUIText), L, translator, 0, 2, 0, 0, -1);
-            Utils.RegisterFunc(L, Utils.METHOD_IDX, "ReportSet", (XLua.LuaDLL.lua_CSFunction)_m_ReportSet);
-            Utils.RegisterFunc(L, Utils.METHOD_IDX, "IsNull", (XLua.LuaDLL.lua_CSFunction)_m_IsNull);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "ReportSet", _m_ReportSet);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "IsNull", _m_IsNull);
             Utils.EndObjectRegister(typeof(UnityEngine.UI.Extensions.CUIText), L, translator, null, null, null, null, null);
 
             // The class table gets one entry, UnderlyingSystemType, matching the count of 1 passed
             // here.
-            Utils.BeginClassRegister(typeof(UnityEngine.UI.Extensions.CUIText), L, (XLua.LuaDLL.lua_CSFunction)__CreateInstance, 1, 0, 0);
+            Utils.BeginClassRegister(typeof(UnityEngine.UI.Extensions.CUIText), L, __CreateInstance, 1, 0, 0);
             
             Utils.RegisterObject(L, translator, Utils.CLS_IDX, "UnderlyingSystemType", typeof(UnityEngine.UI.Extensions.CUIText));
             

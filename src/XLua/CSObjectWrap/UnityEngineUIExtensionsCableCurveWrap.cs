@@ -20,21 +20,21 @@ namespace XLua.CSObjectWrap
             // The counts 0, 1, 6, 5 must stay equal to the method, getter and setter registrations
             // below, or the tables are sized wrongly.
             Utils.BeginObjectRegister(typeof(UnityEngine.UI.Extensions.CableCurve), L, translator, 0, 1, 6, 5, -1);
-            Utils.RegisterFunc(L, Utils.METHOD_IDX, "Points", (XLua.LuaDLL.lua_CSFunction)_m_Points);
-            Utils.RegisterFunc(L, Utils.GETTER_IDX, "regenPoints", (XLua.LuaDLL.lua_CSFunction)_g_get_regenPoints);
-            Utils.RegisterFunc(L, Utils.GETTER_IDX, "start", (XLua.LuaDLL.lua_CSFunction)_g_get_start);
-            Utils.RegisterFunc(L, Utils.GETTER_IDX, "end", (XLua.LuaDLL.lua_CSFunction)_g_get_end);
-            Utils.RegisterFunc(L, Utils.GETTER_IDX, "slack", (XLua.LuaDLL.lua_CSFunction)_g_get_slack);
-            Utils.RegisterFunc(L, Utils.GETTER_IDX, "steps", (XLua.LuaDLL.lua_CSFunction)_g_get_steps);
-            Utils.RegisterFunc(L, Utils.GETTER_IDX, "midPoint", (XLua.LuaDLL.lua_CSFunction)_g_get_midPoint);
-            Utils.RegisterFunc(L, Utils.SETTER_IDX, "regenPoints", (XLua.LuaDLL.lua_CSFunction)_s_set_regenPoints);
-            Utils.RegisterFunc(L, Utils.SETTER_IDX, "start", (XLua.LuaDLL.lua_CSFunction)_s_set_start);
-            Utils.RegisterFunc(L, Utils.SETTER_IDX, "end", (XLua.LuaDLL.lua_CSFunction)_s_set_end);
-            Utils.RegisterFunc(L, Utils.SETTER_IDX, "slack", (XLua.LuaDLL.lua_CSFunction)_s_set_slack);
-            Utils.RegisterFunc(L, Utils.SETTER_IDX, "steps", (XLua.LuaDLL.lua_CSFunction)_s_set_steps);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "Points", _m_Points);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "regenPoints", _g_get_regenPoints);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "start", _g_get_start);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "end", _g_get_end);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "slack", _g_get_slack);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "steps", _g_get_steps);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "midPoint", _g_get_midPoint);
+            Utils.RegisterFunc(L, Utils.SETTER_IDX, "regenPoints", _s_set_regenPoints);
+            Utils.RegisterFunc(L, Utils.SETTER_IDX, "start", _s_set_start);
+            Utils.RegisterFunc(L, Utils.SETTER_IDX, "end", _s_set_end);
+            Utils.RegisterFunc(L, Utils.SETTER_IDX, "slack", _s_set_slack);
+            Utils.RegisterFunc(L, Utils.SETTER_IDX, "steps", _s_set_steps);
             Utils.EndObjectRegister(typeof(UnityEngine.UI.Extensions.CableCurve), L, translator, null, null, null, null, null);
 
-            Utils.BeginClassRegister(typeof(UnityEngine.UI.Extensions.CableCurve), L, (XLua.LuaDLL.lua_CSFunction)__CreateInstance, 1, 0, 0);
+            Utils.BeginClassRegister(typeof(UnityEngine.UI.Extensions.CableCurve), L, __CreateInstance, 1, 0, 0);
             
             Utils.RegisterObject(L, translator, Utils.CLS_IDX, "UnderlyingSystemType", typeof(UnityEngine.UI.Extensions.CableCurve));
             

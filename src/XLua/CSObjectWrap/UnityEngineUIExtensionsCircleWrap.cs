@@ -19,16 +19,16 @@ namespace XLua.CSObjectWrap
             ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             // The counts 0, 1, 3, 3 must match one method, three getters and three setters.
             Utils.BeginObjectRegister(typeof(UnityEngine.UI.Extensions.Circle), L, translator, 0, 1, 3, 3, -1);
-            Utils.RegisterFunc(L, Utils.METHOD_IDX, "Evaluate", (XLua.LuaDLL.lua_CSFunction)_m_Evaluate);
-            Utils.RegisterFunc(L, Utils.GETTER_IDX, "X", (XLua.LuaDLL.lua_CSFunction)_g_get_X);
-            Utils.RegisterFunc(L, Utils.GETTER_IDX, "Y", (XLua.LuaDLL.lua_CSFunction)_g_get_Y);
-            Utils.RegisterFunc(L, Utils.GETTER_IDX, "Steps", (XLua.LuaDLL.lua_CSFunction)_g_get_Steps);
-            Utils.RegisterFunc(L, Utils.SETTER_IDX, "X", (XLua.LuaDLL.lua_CSFunction)_s_set_X);
-            Utils.RegisterFunc(L, Utils.SETTER_IDX, "Y", (XLua.LuaDLL.lua_CSFunction)_s_set_Y);
-            Utils.RegisterFunc(L, Utils.SETTER_IDX, "Steps", (XLua.LuaDLL.lua_CSFunction)_s_set_Steps);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "Evaluate", _m_Evaluate);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "X", _g_get_X);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "Y", _g_get_Y);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "Steps", _g_get_Steps);
+            Utils.RegisterFunc(L, Utils.SETTER_IDX, "X", _s_set_X);
+            Utils.RegisterFunc(L, Utils.SETTER_IDX, "Y", _s_set_Y);
+            Utils.RegisterFunc(L, Utils.SETTER_IDX, "Steps", _s_set_Steps);
             Utils.EndObjectRegister(typeof(UnityEngine.UI.Extensions.Circle), L, translator, null, null, null, null, null);
 
-            Utils.BeginClassRegister(typeof(UnityEngine.UI.Extensions.Circle), L, (XLua.LuaDLL.lua_CSFunction)__CreateInstance, 1, 0, 0);
+            Utils.BeginClassRegister(typeof(UnityEngine.UI.Extensions.Circle), L, __CreateInstance, 1, 0, 0);
             
             Utils.RegisterObject(L, translator, Utils.CLS_IDX, "UnderlyingSystemType", typeof(UnityEngine.UI.Extensions.Circle));
             

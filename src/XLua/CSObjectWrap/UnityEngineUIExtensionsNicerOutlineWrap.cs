@@ -23,17 +23,17 @@ namespace XLua.CSObjectWrap
             // and three setters. Changing a registration without updating them mis-sizes the
             // tables.
             Utils.BeginObjectRegister(typeof(UnityEngine.UI.Extensions.NicerOutline), L, translator, 0, 2, 3, 3, -1);
-            Utils.RegisterFunc(L, Utils.METHOD_IDX, "ModifyMesh", (XLua.LuaDLL.lua_CSFunction)_m_ModifyMesh);
-            Utils.RegisterFunc(L, Utils.METHOD_IDX, "IsNull", (XLua.LuaDLL.lua_CSFunction)_m_IsNull);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "ModifyMesh", _m_ModifyMesh);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "IsNull", _m_IsNull);
             
             
-            Utils.RegisterFunc(L, Utils.GETTER_IDX, "effectColor", (XLua.LuaDLL.lua_CSFunction)_g_get_effectColor);
-            Utils.RegisterFunc(L, Utils.GETTER_IDX, "effectDistance", (XLua.LuaDLL.lua_CSFunction)_g_get_effectDistance);
-            Utils.RegisterFunc(L, Utils.GETTER_IDX, "useGraphicAlpha", (XLua.LuaDLL.lua_CSFunction)_g_get_useGraphicAlpha);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "effectColor", _g_get_effectColor);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "effectDistance", _g_get_effectDistance);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "useGraphicAlpha", _g_get_useGraphicAlpha);
             
-            Utils.RegisterFunc(L, Utils.SETTER_IDX, "effectColor", (XLua.LuaDLL.lua_CSFunction)_s_set_effectColor);
-            Utils.RegisterFunc(L, Utils.SETTER_IDX, "effectDistance", (XLua.LuaDLL.lua_CSFunction)_s_set_effectDistance);
-            Utils.RegisterFunc(L, Utils.SETTER_IDX, "useGraphicAlpha", (XLua.LuaDLL.lua_CSFunction)_s_set_useGraphicAlpha);
+            Utils.RegisterFunc(L, Utils.SETTER_IDX, "effectColor", _s_set_effectColor);
+            Utils.RegisterFunc(L, Utils.SETTER_IDX, "effectDistance", _s_set_effectDistance);
+            Utils.RegisterFunc(L, Utils.SETTER_IDX, "useGraphicAlpha", _s_set_useGraphicAlpha);
             Utils.EndObjectRegister(typeof(UnityEngine.UI.Extensions.NicerOutline), L, translator, null, null, null, null, null);
 
             // The 1 counts the single class-level entry, UnderlyingSystemType, registered below.

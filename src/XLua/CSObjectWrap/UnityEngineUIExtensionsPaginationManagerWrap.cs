@@ -18,11 +18,11 @@ namespace XLua.CSObjectWrap
             // One getter and no setters, so CurrentPage is read-only from Lua; the two methods are
             // GoToScreen and IsNull.
             Utils.BeginObjectRegister(typeof(UnityEngine.UI.Extensions.PaginationManager), L, translator, 0, 2, 1, 0, -1);
-            Utils.RegisterFunc(L, Utils.METHOD_IDX, "GoToScreen", (XLua.LuaDLL.lua_CSFunction)_m_GoToScreen);
-            Utils.RegisterFunc(L, Utils.METHOD_IDX, "IsNull", (XLua.LuaDLL.lua_CSFunction)_m_IsNull);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "GoToScreen", _m_GoToScreen);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "IsNull", _m_IsNull);
             
             
-			Utils.RegisterFunc(L, Utils.GETTER_IDX, "CurrentPage", (XLua.LuaDLL.lua_CSFunction)_g_get_CurrentPage);
+			Utils.RegisterFunc(L, Utils.GETTER_IDX, "CurrentPage", _g_get_CurrentPage);
             
 			
 			

@@ -18,22 +18,22 @@ namespace XLua.CSObjectWrap
             // The counts must match what follows: five methods, four getters, four setters. Keep
             // them in step when members change.
             Utils.BeginObjectRegister(typeof(UnityEngine.UI.Extensions.RadialLayout), L, translator, 0, 5, 4, 4, -1);
-            Utils.RegisterFunc(L, Utils.METHOD_IDX, "SetLayoutHorizontal", (XLua.LuaDLL.lua_CSFunction)_m_SetLayoutHorizontal);
-            Utils.RegisterFunc(L, Utils.METHOD_IDX, "SetLayoutVertical", (XLua.LuaDLL.lua_CSFunction)_m_SetLayoutVertical);
-            Utils.RegisterFunc(L, Utils.METHOD_IDX, "CalculateLayoutInputVertical", (XLua.LuaDLL.lua_CSFunction)_m_CalculateLayoutInputVertical);
-            Utils.RegisterFunc(L, Utils.METHOD_IDX, "CalculateLayoutInputHorizontal", (XLua.LuaDLL.lua_CSFunction)_m_CalculateLayoutInputHorizontal);
-            Utils.RegisterFunc(L, Utils.METHOD_IDX, "IsNull", (XLua.LuaDLL.lua_CSFunction)_m_IsNull);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "SetLayoutHorizontal", _m_SetLayoutHorizontal);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "SetLayoutVertical", _m_SetLayoutVertical);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "CalculateLayoutInputVertical", _m_CalculateLayoutInputVertical);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "CalculateLayoutInputHorizontal", _m_CalculateLayoutInputHorizontal);
+            Utils.RegisterFunc(L, Utils.METHOD_IDX, "IsNull", _m_IsNull);
             
             
-            Utils.RegisterFunc(L, Utils.GETTER_IDX, "fDistance", (XLua.LuaDLL.lua_CSFunction)_g_get_fDistance);
-            Utils.RegisterFunc(L, Utils.GETTER_IDX, "MinAngle", (XLua.LuaDLL.lua_CSFunction)_g_get_MinAngle);
-            Utils.RegisterFunc(L, Utils.GETTER_IDX, "MaxAngle", (XLua.LuaDLL.lua_CSFunction)_g_get_MaxAngle);
-            Utils.RegisterFunc(L, Utils.GETTER_IDX, "StartAngle", (XLua.LuaDLL.lua_CSFunction)_g_get_StartAngle);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "fDistance", _g_get_fDistance);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "MinAngle", _g_get_MinAngle);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "MaxAngle", _g_get_MaxAngle);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "StartAngle", _g_get_StartAngle);
             
-            Utils.RegisterFunc(L, Utils.SETTER_IDX, "fDistance", (XLua.LuaDLL.lua_CSFunction)_s_set_fDistance);
-            Utils.RegisterFunc(L, Utils.SETTER_IDX, "MinAngle", (XLua.LuaDLL.lua_CSFunction)_s_set_MinAngle);
-            Utils.RegisterFunc(L, Utils.SETTER_IDX, "MaxAngle", (XLua.LuaDLL.lua_CSFunction)_s_set_MaxAngle);
-            Utils.RegisterFunc(L, Utils.SETTER_IDX, "StartAngle", (XLua.LuaDLL.lua_CSFunction)_s_set_StartAngle);
+            Utils.RegisterFunc(L, Utils.SETTER_IDX, "fDistance", _s_set_fDistance);
+            Utils.RegisterFunc(L, Utils.SETTER_IDX, "MinAngle", _s_set_MinAngle);
+            Utils.RegisterFunc(L, Utils.SETTER_IDX, "MaxAngle", _s_set_MaxAngle);
+            Utils.RegisterFunc(L, Utils.SETTER_IDX, "StartAngle", _s_set_StartAngle);
             Utils.EndObjectRegister(typeof(UnityEngine.UI.Extensions.RadialLayout), L, translator, null, null, null, null, null);
 
             Utils.BeginClassRegister(typeof(UnityEngine.UI.Extensions.RadialLayout), L, __CreateInstance, 1, 0, 0);

@@ -17,10 +17,10 @@ namespace XLua.CSObjectWrap
 
         public static void __Register(IntPtr L)
         {
-            ObjectTranslator a = ObjectTranslatorPool.Instance.Find(L);
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             // The counts 0, 3, 3, 3 are metamethods, methods, getters and setters, and match the
             // registrations below. Keep them in step when adding or removing a member.
-            Utils.BeginObjectRegister(typeof(DragonBones.UnityCombineMeshs), L, a, 0, 3, 3, 3, -1);
+            Utils.BeginObjectRegister(typeof(DragonBones.UnityCombineMeshs), L, translator, 0, 3, 3, 3, -1);
             Utils.RegisterFunc(L, Utils.METHOD_IDX, "BeginCombineMesh", _m_BeginCombineMesh);
             Utils.RegisterFunc(L, Utils.METHOD_IDX, "CollectMesh", _m_CollectMesh);
             Utils.RegisterFunc(L, Utils.METHOD_IDX, "IsNull", _m_IsNull);
@@ -30,35 +30,35 @@ namespace XLua.CSObjectWrap
             Utils.RegisterFunc(L, Utils.SETTER_IDX, "slotNames", _s_set_slotNames);
             Utils.RegisterFunc(L, Utils.SETTER_IDX, "meshBuffers", _s_set_meshBuffers);
             Utils.RegisterFunc(L, Utils.SETTER_IDX, "dirty", _s_set_dirty);
-            Utils.EndObjectRegister(typeof(DragonBones.UnityCombineMeshs), L, a, null, null, null, null, null);
+            Utils.EndObjectRegister(typeof(DragonBones.UnityCombineMeshs), L, translator, null, null, null, null, null);
             // The class table carries one field, UnderlyingSystemType, and no static getters or
             // setters. Calling the table goes to __CreateInstance.
             Utils.BeginClassRegister(typeof(DragonBones.UnityCombineMeshs), L, __CreateInstance, 1, 0, 0);
-            Utils.RegisterObject(L, a, Utils.CLS_IDX, "UnderlyingSystemType", typeof(DragonBones.UnityCombineMeshs));
-            Utils.EndClassRegister(typeof(DragonBones.UnityCombineMeshs), L, a);
+            Utils.RegisterObject(L, translator, Utils.CLS_IDX, "UnderlyingSystemType", typeof(DragonBones.UnityCombineMeshs));
+            Utils.EndClassRegister(typeof(DragonBones.UnityCombineMeshs), L, translator);
         }
 
         [MonoPInvokeCallback(typeof(XLua.LuaDLL.lua_CSFunction))]
         static int __CreateInstance(IntPtr L)
         {
-            ObjectTranslator a = ObjectTranslatorPool.Instance.Find(L);
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             try
             {
                 // Only a call with exactly one stack value, the class table itself, is accepted.
                 // Any extra argument falls through to the invalid-arguments error.
                 if (LuaAPI.lua_gettop(L) == 1)
                 {
-                    DragonBones.UnityCombineMeshs b = new DragonBones.UnityCombineMeshs();
-                    a.Push(L, b);
+                    DragonBones.UnityCombineMeshs gen_ret = new DragonBones.UnityCombineMeshs();
+                    translator.Push(L, gen_ret);
                     return 1;
                 }
             }
-            catch (Exception c)
+            catch (Exception gen_e)
             {
                 // luaL_error raises a Lua error and does not come back here. The return only
                 // satisfies the C# signature. The exception text, with its stack trace, reaches
                 // the script.
-                return LuaAPI.luaL_error(L, "c# exception:" + c);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
             return LuaAPI.luaL_error(L, "invalid arguments to DragonBones.UnityCombineMeshs constructor!");
         }
@@ -66,72 +66,72 @@ namespace XLua.CSObjectWrap
         [MonoPInvokeCallback(typeof(XLua.LuaDLL.lua_CSFunction))]
         static int _m_BeginCombineMesh(IntPtr L)
         {
-            ObjectTranslator a = ObjectTranslatorPool.Instance.Find(L);
-            // If the receiver is nil, b is null. The call below then throws inside the try and
-            // surfaces as a script error.
-            DragonBones.UnityCombineMeshs b = (DragonBones.UnityCombineMeshs)a.FastGetCSObj(L, 1);
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+            // If the receiver is nil, gen_to_be_invoked is null. The call below then throws inside
+            // the try and surfaces as a script error.
+            DragonBones.UnityCombineMeshs gen_to_be_invoked = (DragonBones.UnityCombineMeshs)translator.FastGetCSObj(L, 1);
             try
             {
-                b.BeginCombineMesh();
+                gen_to_be_invoked.BeginCombineMesh();
                 return 0;
             }
-            catch (Exception c)
+            catch (Exception gen_e)
             {
-                return LuaAPI.luaL_error(L, "c# exception:" + c);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
         }
 
         [MonoPInvokeCallback(typeof(XLua.LuaDLL.lua_CSFunction))]
         static int _m_CollectMesh(IntPtr L)
         {
-            ObjectTranslator a = ObjectTranslatorPool.Instance.Find(L);
-            DragonBones.UnityCombineMeshs b = (DragonBones.UnityCombineMeshs)a.FastGetCSObj(L, 1);
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+            DragonBones.UnityCombineMeshs gen_to_be_invoked = (DragonBones.UnityCombineMeshs)translator.FastGetCSObj(L, 1);
             try
             {
                 // Neither argument's count or type is checked first. A failed conversion or cast
                 // throws inside the try and is reported as a script error.
-                DragonBones.Armature c = (DragonBones.Armature)a.GetObject(L, 2, typeof(DragonBones.Armature));
-                System.Collections.Generic.List<DragonBones.CombineMeshInfo> d = (System.Collections.Generic.List<DragonBones.CombineMeshInfo>)a.GetObject(L, 3, typeof(System.Collections.Generic.List<DragonBones.CombineMeshInfo>));
-                b.CollectMesh(c, d);
+                DragonBones.Armature _armature = (DragonBones.Armature)translator.GetObject(L, 2, typeof(DragonBones.Armature));
+                System.Collections.Generic.List<DragonBones.CombineMeshInfo> _combineSlots = (System.Collections.Generic.List<DragonBones.CombineMeshInfo>)translator.GetObject(L, 3, typeof(System.Collections.Generic.List<DragonBones.CombineMeshInfo>));
+                gen_to_be_invoked.CollectMesh(_armature, _combineSlots);
                 return 0;
             }
-            catch (Exception e)
+            catch (Exception gen_e)
             {
-                return LuaAPI.luaL_error(L, "c# exception:" + e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
         }
 
         [MonoPInvokeCallback(typeof(XLua.LuaDLL.lua_CSFunction))]
         static int _m_IsNull(IntPtr L)
         {
-            ObjectTranslator a = ObjectTranslatorPool.Instance.Find(L);
-            DragonBones.UnityCombineMeshs b = (DragonBones.UnityCombineMeshs)a.FastGetCSObj(L, 1);
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+            DragonBones.UnityCombineMeshs gen_to_be_invoked = (DragonBones.UnityCombineMeshs)translator.FastGetCSObj(L, 1);
             try
             {
                 // Pushes one boolean, so the script always gets a result rather than an error when
                 // the check itself succeeds.
-                bool c = UnityEngineObjectExtention.IsNull(b);
-                LuaAPI.lua_pushboolean(L, c);
+                bool gen_ret = UnityEngineObjectExtention.IsNull(gen_to_be_invoked);
+                LuaAPI.lua_pushboolean(L, gen_ret);
                 return 1;
             }
-            catch (Exception d)
+            catch (Exception gen_e)
             {
-                return LuaAPI.luaL_error(L, "c# exception:" + d);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
         }
 
         [MonoPInvokeCallback(typeof(XLua.LuaDLL.lua_CSFunction))]
         static int _g_get_slotNames(IntPtr L)
         {
-            ObjectTranslator a = ObjectTranslatorPool.Instance.Find(L);
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             try
             {
-                DragonBones.UnityCombineMeshs b = (DragonBones.UnityCombineMeshs)a.FastGetCSObj(L, 1);
-                a.Push(L, b.slotNames);
+                DragonBones.UnityCombineMeshs gen_to_be_invoked = (DragonBones.UnityCombineMeshs)translator.FastGetCSObj(L, 1);
+                translator.Push(L, gen_to_be_invoked.slotNames);
             }
-            catch (Exception c)
+            catch (Exception gen_e)
             {
-                return LuaAPI.luaL_error(L, "c# exception:" + c);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
             // Getters return one pushed value. Setters return zero.
             return 1;
@@ -140,15 +140,15 @@ namespace XLua.CSObjectWrap
         [MonoPInvokeCallback(typeof(XLua.LuaDLL.lua_CSFunction))]
         static int _g_get_meshBuffers(IntPtr L)
         {
-            ObjectTranslator a = ObjectTranslatorPool.Instance.Find(L);
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             try
             {
-                DragonBones.UnityCombineMeshs b = (DragonBones.UnityCombineMeshs)a.FastGetCSObj(L, 1);
-                a.Push(L, b.meshBuffers);
+                DragonBones.UnityCombineMeshs gen_to_be_invoked = (DragonBones.UnityCombineMeshs)translator.FastGetCSObj(L, 1);
+                translator.Push(L, gen_to_be_invoked.meshBuffers);
             }
-            catch (Exception c)
+            catch (Exception gen_e)
             {
-                return LuaAPI.luaL_error(L, "c# exception:" + c);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
             return 1;
         }
@@ -156,16 +156,16 @@ namespace XLua.CSObjectWrap
         [MonoPInvokeCallback(typeof(XLua.LuaDLL.lua_CSFunction))]
         static int _g_get_dirty(IntPtr L)
         {
-            ObjectTranslator a = ObjectTranslatorPool.Instance.Find(L);
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             try
             {
-                DragonBones.UnityCombineMeshs b = (DragonBones.UnityCombineMeshs)a.FastGetCSObj(L, 1);
+                DragonBones.UnityCombineMeshs gen_to_be_invoked = (DragonBones.UnityCombineMeshs)translator.FastGetCSObj(L, 1);
                 // Pushed as a native Lua boolean, not as a boxed object.
-                LuaAPI.lua_pushboolean(L, b.dirty);
+                LuaAPI.lua_pushboolean(L, gen_to_be_invoked.dirty);
             }
-            catch (Exception c)
+            catch (Exception gen_e)
             {
-                return LuaAPI.luaL_error(L, "c# exception:" + c);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
             return 1;
         }
@@ -173,15 +173,15 @@ namespace XLua.CSObjectWrap
         [MonoPInvokeCallback(typeof(XLua.LuaDLL.lua_CSFunction))]
         static int _s_set_slotNames(IntPtr L)
         {
-            ObjectTranslator a = ObjectTranslatorPool.Instance.Find(L);
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             try
             {
-                DragonBones.UnityCombineMeshs b = (DragonBones.UnityCombineMeshs)a.FastGetCSObj(L, 1);
-                b.slotNames = (System.Collections.Generic.List<string>)a.GetObject(L, 2, typeof(System.Collections.Generic.List<string>));
+                DragonBones.UnityCombineMeshs gen_to_be_invoked = (DragonBones.UnityCombineMeshs)translator.FastGetCSObj(L, 1);
+                gen_to_be_invoked.slotNames = (System.Collections.Generic.List<string>)translator.GetObject(L, 2, typeof(System.Collections.Generic.List<string>));
             }
-            catch (Exception c)
+            catch (Exception gen_e)
             {
-                return LuaAPI.luaL_error(L, "c# exception:" + c);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
             return 0;
         }
@@ -189,15 +189,15 @@ namespace XLua.CSObjectWrap
         [MonoPInvokeCallback(typeof(XLua.LuaDLL.lua_CSFunction))]
         static int _s_set_meshBuffers(IntPtr L)
         {
-            ObjectTranslator a = ObjectTranslatorPool.Instance.Find(L);
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             try
             {
-                DragonBones.UnityCombineMeshs b = (DragonBones.UnityCombineMeshs)a.FastGetCSObj(L, 1);
-                b.meshBuffers = (DragonBones.MeshBuffer[])a.GetObject(L, 2, typeof(DragonBones.MeshBuffer[]));
+                DragonBones.UnityCombineMeshs gen_to_be_invoked = (DragonBones.UnityCombineMeshs)translator.FastGetCSObj(L, 1);
+                gen_to_be_invoked.meshBuffers = (DragonBones.MeshBuffer[])translator.GetObject(L, 2, typeof(DragonBones.MeshBuffer[]));
             }
-            catch (Exception c)
+            catch (Exception gen_e)
             {
-                return LuaAPI.luaL_error(L, "c# exception:" + c);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
             return 0;
         }
@@ -205,17 +205,17 @@ namespace XLua.CSObjectWrap
         [MonoPInvokeCallback(typeof(XLua.LuaDLL.lua_CSFunction))]
         static int _s_set_dirty(IntPtr L)
         {
-            ObjectTranslator a = ObjectTranslatorPool.Instance.Find(L);
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             try
             {
-                DragonBones.UnityCombineMeshs b = (DragonBones.UnityCombineMeshs)a.FastGetCSObj(L, 1);
+                DragonBones.UnityCombineMeshs gen_to_be_invoked = (DragonBones.UnityCombineMeshs)translator.FastGetCSObj(L, 1);
                 // Uses Lua truthiness: every value except nil and false gives true. So assigning 0
                 // or an empty string sets dirty to true.
-                b.dirty = LuaAPI.lua_toboolean(L, 2);
+                gen_to_be_invoked.dirty = LuaAPI.lua_toboolean(L, 2);
             }
-            catch (Exception c)
+            catch (Exception gen_e)
             {
-                return LuaAPI.luaL_error(L, "c# exception:" + c);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
             return 0;
         }

@@ -15,13 +15,13 @@ namespace XLua.CSObjectWrap
 
         public static void __Register(IntPtr L)
         {
-            ObjectTranslator a = ObjectTranslatorPool.Instance.Find(L);
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             // All counts are zero because no instance members are exposed.
-            Utils.BeginObjectRegister(typeof(DragonBones.UnityFactoryHelper), L, a, 0, 0, 0, 0, -1);
-            Utils.EndObjectRegister(typeof(DragonBones.UnityFactoryHelper), L, a, null, null, null, null, null);
+            Utils.BeginObjectRegister(typeof(DragonBones.UnityFactoryHelper), L, translator, 0, 0, 0, 0, -1);
+            Utils.EndObjectRegister(typeof(DragonBones.UnityFactoryHelper), L, translator, null, null, null, null, null);
             Utils.BeginClassRegister(typeof(DragonBones.UnityFactoryHelper), L, __CreateInstance, 1, 0, 0);
-            Utils.RegisterObject(L, a, Utils.CLS_IDX, "UnderlyingSystemType", typeof(DragonBones.UnityFactoryHelper));
-            Utils.EndClassRegister(typeof(DragonBones.UnityFactoryHelper), L, a);
+            Utils.RegisterObject(L, translator, Utils.CLS_IDX, "UnderlyingSystemType", typeof(DragonBones.UnityFactoryHelper));
+            Utils.EndClassRegister(typeof(DragonBones.UnityFactoryHelper), L, translator);
         }
 
         [MonoPInvokeCallback(typeof(XLua.LuaDLL.lua_CSFunction))]

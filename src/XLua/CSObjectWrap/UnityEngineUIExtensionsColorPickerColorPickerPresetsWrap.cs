@@ -14,10 +14,10 @@ namespace XLua.CSObjectWrap
 
         public static void __Register(IntPtr L)
         {
-            ObjectTranslator o = ObjectTranslatorPool.Instance.Find(L);
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             // The counts 0, 3, 3, 3 are metamethods, methods, getters and setters, and must match
             // the RegisterFunc calls below; update them when adding or removing a member.
-            Utils.BeginObjectRegister(typeof(UnityEngine.UI.Extensions.ColorPicker.ColorPickerPresets), L, o, 0, 3, 3, 3);
+            Utils.BeginObjectRegister(typeof(UnityEngine.UI.Extensions.ColorPicker.ColorPickerPresets), L, translator, 0, 3, 3, 3);
             Utils.RegisterFunc(L, Utils.METHOD_IDX, "CreatePresetButton", _m_CreatePresetButton);
             Utils.RegisterFunc(L, Utils.METHOD_IDX, "PresetSelect", _m_PresetSelect);
             Utils.RegisterFunc(L, Utils.METHOD_IDX, "IsNull", _m_IsNull);
@@ -27,24 +27,24 @@ namespace XLua.CSObjectWrap
             Utils.RegisterFunc(L, Utils.SETTER_IDX, "picker", _s_set_picker);
             Utils.RegisterFunc(L, Utils.SETTER_IDX, "presets", _s_set_presets);
             Utils.RegisterFunc(L, Utils.SETTER_IDX, "createPresetImage", _s_set_createPresetImage);
-            Utils.EndObjectRegister(typeof(UnityEngine.UI.Extensions.ColorPicker.ColorPickerPresets), L, o, null, null, null, null, null);
+            Utils.EndObjectRegister(typeof(UnityEngine.UI.Extensions.ColorPicker.ColorPickerPresets), L, translator, null, null, null, null, null);
             // The 1 counts the single class field registered next; the two zeros mean there are no
             // static getters or setters.
             Utils.BeginClassRegister(typeof(UnityEngine.UI.Extensions.ColorPicker.ColorPickerPresets), L, __CreateInstance, 1, 0, 0);
-            Utils.RegisterObject(L, o, Utils.CLS_IDX, "UnderlyingSystemType", typeof(UnityEngine.UI.Extensions.ColorPicker.ColorPickerPresets));
-            Utils.EndClassRegister(typeof(UnityEngine.UI.Extensions.ColorPicker.ColorPickerPresets), L, o);
+            Utils.RegisterObject(L, translator, Utils.CLS_IDX, "UnderlyingSystemType", typeof(UnityEngine.UI.Extensions.ColorPicker.ColorPickerPresets));
+            Utils.EndClassRegister(typeof(UnityEngine.UI.Extensions.ColorPicker.ColorPickerPresets), L, translator);
         }
 
         [XLua.LuaDLL.MonoPInvokeCallback(typeof(XLua.LuaDLL.lua_CSFunction))]
         private static int __CreateInstance(IntPtr L)
         {
-            ObjectTranslator o = ObjectTranslatorPool.Instance.Find(L);
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             try
             {
                 if (LuaDLL.Lua.lua_gettop(L) == 1)
                 {
                     UnityEngine.UI.Extensions.ColorPicker.ColorPickerPresets gen_ret = new UnityEngine.UI.Extensions.ColorPicker.ColorPickerPresets();
-                    o.Push(L, gen_ret);
+                    translator.Push(L, gen_ret);
                     return 1;
                 }
             }
@@ -62,8 +62,8 @@ namespace XLua.CSObjectWrap
         [XLua.LuaDLL.MonoPInvokeCallback(typeof(XLua.LuaDLL.lua_CSFunction))]
         private static int _m_CreatePresetButton(IntPtr L)
         {
-            ObjectTranslator o = ObjectTranslatorPool.Instance.Find(L);
-            UnityEngine.UI.Extensions.ColorPicker.ColorPickerPresets gen_to_be_invoked = (UnityEngine.UI.Extensions.ColorPicker.ColorPickerPresets)o.FastGetCSObj(L, 1);
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+            UnityEngine.UI.Extensions.ColorPicker.ColorPickerPresets gen_to_be_invoked = (UnityEngine.UI.Extensions.ColorPicker.ColorPickerPresets)translator.FastGetCSObj(L, 1);
             try
             {
                 // Returns 0 because nothing is pushed back to Lua.
@@ -79,12 +79,12 @@ namespace XLua.CSObjectWrap
         [XLua.LuaDLL.MonoPInvokeCallback(typeof(XLua.LuaDLL.lua_CSFunction))]
         private static int _m_PresetSelect(IntPtr L)
         {
-            ObjectTranslator o = ObjectTranslatorPool.Instance.Find(L);
-            UnityEngine.UI.Extensions.ColorPicker.ColorPickerPresets gen_to_be_invoked = (UnityEngine.UI.Extensions.ColorPicker.ColorPickerPresets)o.FastGetCSObj(L, 1);
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+            UnityEngine.UI.Extensions.ColorPicker.ColorPickerPresets gen_to_be_invoked = (UnityEngine.UI.Extensions.ColorPicker.ColorPickerPresets)translator.FastGetCSObj(L, 1);
             try
             {
                 UnityEngine.UI.Image _preset;
-                _preset = (UnityEngine.UI.Image)o.GetObject(L, 2, typeof(UnityEngine.UI.Image));
+                _preset = (UnityEngine.UI.Image)translator.GetObject(L, 2, typeof(UnityEngine.UI.Image));
                 gen_to_be_invoked.PresetSelect(_preset);
                 return 0;
             }
@@ -97,8 +97,8 @@ namespace XLua.CSObjectWrap
         [XLua.LuaDLL.MonoPInvokeCallback(typeof(XLua.LuaDLL.lua_CSFunction))]
         private static int _m_IsNull(IntPtr L)
         {
-            ObjectTranslator o = ObjectTranslatorPool.Instance.Find(L);
-            UnityEngine.UI.Extensions.ColorPicker.ColorPickerPresets gen_to_be_invoked = (UnityEngine.UI.Extensions.ColorPicker.ColorPickerPresets)o.FastGetCSObj(L, 1);
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+            UnityEngine.UI.Extensions.ColorPicker.ColorPickerPresets gen_to_be_invoked = (UnityEngine.UI.Extensions.ColorPicker.ColorPickerPresets)translator.FastGetCSObj(L, 1);
             try
             {
                 bool gen_ret = gen_to_be_invoked.IsNull();
@@ -114,11 +114,11 @@ namespace XLua.CSObjectWrap
         [XLua.LuaDLL.MonoPInvokeCallback(typeof(XLua.LuaDLL.lua_CSFunction))]
         private static int _g_get_picker(IntPtr L)
         {
-            ObjectTranslator o = ObjectTranslatorPool.Instance.Find(L);
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             try
             {
-                UnityEngine.UI.Extensions.ColorPicker.ColorPickerPresets gen_to_be_invoked = (UnityEngine.UI.Extensions.ColorPicker.ColorPickerPresets)o.FastGetCSObj(L, 1);
-                o.Push(L, gen_to_be_invoked.picker);
+                UnityEngine.UI.Extensions.ColorPicker.ColorPickerPresets gen_to_be_invoked = (UnityEngine.UI.Extensions.ColorPicker.ColorPickerPresets)translator.FastGetCSObj(L, 1);
+                translator.Push(L, gen_to_be_invoked.picker);
             }
             catch (System.Exception gen_e)
             {
@@ -130,11 +130,11 @@ namespace XLua.CSObjectWrap
         [XLua.LuaDLL.MonoPInvokeCallback(typeof(XLua.LuaDLL.lua_CSFunction))]
         private static int _g_get_presets(IntPtr L)
         {
-            ObjectTranslator o = ObjectTranslatorPool.Instance.Find(L);
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             try
             {
-                UnityEngine.UI.Extensions.ColorPicker.ColorPickerPresets gen_to_be_invoked = (UnityEngine.UI.Extensions.ColorPicker.ColorPickerPresets)o.FastGetCSObj(L, 1);
-                o.Push(L, gen_to_be_invoked.presets);
+                UnityEngine.UI.Extensions.ColorPicker.ColorPickerPresets gen_to_be_invoked = (UnityEngine.UI.Extensions.ColorPicker.ColorPickerPresets)translator.FastGetCSObj(L, 1);
+                translator.Push(L, gen_to_be_invoked.presets);
             }
             catch (System.Exception gen_e)
             {
@@ -146,11 +146,11 @@ namespace XLua.CSObjectWrap
         [XLua.LuaDLL.MonoPInvokeCallback(typeof(XLua.LuaDLL.lua_CSFunction))]
         private static int _g_get_createPresetImage(IntPtr L)
         {
-            ObjectTranslator o = ObjectTranslatorPool.Instance.Find(L);
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             try
             {
-                UnityEngine.UI.Extensions.ColorPicker.ColorPickerPresets gen_to_be_invoked = (UnityEngine.UI.Extensions.ColorPicker.ColorPickerPresets)o.FastGetCSObj(L, 1);
-                o.Push(L, gen_to_be_invoked.createPresetImage);
+                UnityEngine.UI.Extensions.ColorPicker.ColorPickerPresets gen_to_be_invoked = (UnityEngine.UI.Extensions.ColorPicker.ColorPickerPresets)translator.FastGetCSObj(L, 1);
+                translator.Push(L, gen_to_be_invoked.createPresetImage);
             }
             catch (System.Exception gen_e)
             {
@@ -162,11 +162,11 @@ namespace XLua.CSObjectWrap
         [XLua.LuaDLL.MonoPInvokeCallback(typeof(XLua.LuaDLL.lua_CSFunction))]
         private static int _s_set_picker(IntPtr L)
         {
-            ObjectTranslator o = ObjectTranslatorPool.Instance.Find(L);
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             try
             {
-                UnityEngine.UI.Extensions.ColorPicker.ColorPickerPresets gen_to_be_invoked = (UnityEngine.UI.Extensions.ColorPicker.ColorPickerPresets)o.FastGetCSObj(L, 1);
-                gen_to_be_invoked.picker = (UnityEngine.UI.Extensions.ColorPicker.ColorPickerControl)o.GetObject(L, 2, typeof(UnityEngine.UI.Extensions.ColorPicker.ColorPickerControl));
+                UnityEngine.UI.Extensions.ColorPicker.ColorPickerPresets gen_to_be_invoked = (UnityEngine.UI.Extensions.ColorPicker.ColorPickerPresets)translator.FastGetCSObj(L, 1);
+                gen_to_be_invoked.picker = (UnityEngine.UI.Extensions.ColorPicker.ColorPickerControl)translator.GetObject(L, 2, typeof(UnityEngine.UI.Extensions.ColorPicker.ColorPickerControl));
             }
             catch (System.Exception gen_e)
             {
@@ -178,11 +178,11 @@ namespace XLua.CSObjectWrap
         [XLua.LuaDLL.MonoPInvokeCallback(typeof(XLua.LuaDLL.lua_CSFunction))]
         private static int _s_set_presets(IntPtr L)
         {
-            ObjectTranslator o = ObjectTranslatorPool.Instance.Find(L);
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             try
             {
-                UnityEngine.UI.Extensions.ColorPicker.ColorPickerPresets gen_to_be_invoked = (UnityEngine.UI.Extensions.ColorPicker.ColorPickerPresets)o.FastGetCSObj(L, 1);
-                gen_to_be_invoked.presets = (UnityEngine.GameObject[])o.GetObject(L, 2, typeof(UnityEngine.GameObject[]));
+                UnityEngine.UI.Extensions.ColorPicker.ColorPickerPresets gen_to_be_invoked = (UnityEngine.UI.Extensions.ColorPicker.ColorPickerPresets)translator.FastGetCSObj(L, 1);
+                gen_to_be_invoked.presets = (UnityEngine.GameObject[])translator.GetObject(L, 2, typeof(UnityEngine.GameObject[]));
             }
             catch (System.Exception gen_e)
             {
@@ -194,11 +194,11 @@ namespace XLua.CSObjectWrap
         [XLua.LuaDLL.MonoPInvokeCallback(typeof(XLua.LuaDLL.lua_CSFunction))]
         private static int _s_set_createPresetImage(IntPtr L)
         {
-            ObjectTranslator o = ObjectTranslatorPool.Instance.Find(L);
+            ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             try
             {
-                UnityEngine.UI.Extensions.ColorPicker.ColorPickerPresets gen_to_be_invoked = (UnityEngine.UI.Extensions.ColorPicker.ColorPickerPresets)o.FastGetCSObj(L, 1);
-                gen_to_be_invoked.createPresetImage = (UnityEngine.UI.Image)o.GetObject(L, 2, typeof(UnityEngine.UI.Image));
+                UnityEngine.UI.Extensions.ColorPicker.ColorPickerPresets gen_to_be_invoked = (UnityEngine.UI.Extensions.ColorPicker.ColorPickerPresets)translator.FastGetCSObj(L, 1);
+                gen_to_be_invoked.createPresetImage = (UnityEngine.UI.Image)translator.GetObject(L, 2, typeof(UnityEngine.UI.Image));
             }
             catch (System.Exception gen_e)
             {

@@ -15,24 +15,24 @@ namespace XLua.CSObjectWrap
 
 		public static void __Register(IntPtr L)
 		{
-			ObjectTranslator luaEnv = ObjectTranslatorPool.Instance.Find(L);
+			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
 			// The counts passed here (3 methods, 0 getters, 0 setters) must match the RegisterFunc
 			// calls that follow, or the metatable is sized wrongly.
-			Utils.BeginObjectRegister(typeof(UnityEngine.UI.Extensions.UIScreenEffect), L, luaEnv, 0, 3, 0, 0, -1);
+			Utils.BeginObjectRegister(typeof(UnityEngine.UI.Extensions.UIScreenEffect), L, translator, 0, 3, 0, 0, -1);
 			Utils.RegisterFunc(L, Utils.METHOD_IDX, "SetMaterial", _m_SetMaterial);
 			Utils.RegisterFunc(L, Utils.METHOD_IDX, "OnValidate", _m_OnValidate);
 			Utils.RegisterFunc(L, Utils.METHOD_IDX, "IsNull", _m_IsNull);
-			Utils.EndObjectRegister(typeof(UnityEngine.UI.Extensions.UIScreenEffect), L, luaEnv, null, null, null, null, null);
+			Utils.EndObjectRegister(typeof(UnityEngine.UI.Extensions.UIScreenEffect), L, translator, null, null, null, null, null);
 			// The class table gets one entry, UnderlyingSystemType, matching the count of 1 given
 			// here.
 			Utils.BeginClassRegister(typeof(UnityEngine.UI.Extensions.UIScreenEffect), L, __CreateInstance, 1, 0, 0);
-			Utils.RegisterObject(L, luaEnv, Utils.CLS_IDX, "UnderlyingSystemType", typeof(UnityEngine.UI.Extensions.UIScreenEffect));
-			Utils.EndClassRegister(typeof(UnityEngine.UI.Extensions.UIScreenEffect), L, luaEnv);
+			Utils.RegisterObject(L, translator, Utils.CLS_IDX, "UnderlyingSystemType", typeof(UnityEngine.UI.Extensions.UIScreenEffect));
+			Utils.EndClassRegister(typeof(UnityEngine.UI.Extensions.UIScreenEffect), L, translator);
 		}
 		[MonoPInvokeCallback(typeof(LuaDLL.lua_CSFunction))]
 		static int __CreateInstance(IntPtr L)
 		{
-			ObjectTranslator luaEnv = ObjectTranslatorPool.Instance.Find(L);
+			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
 
 			try
 			{
@@ -41,7 +41,7 @@ namespace XLua.CSObjectWrap
 				if (LuaDLL.Lua.lua_gettop(L) == 1)
 				{
 				    UnityEngine.UI.Extensions.UIScreenEffect obj = new UnityEngine.UI.Extensions.UIScreenEffect();
-					luaEnv.Push(L, obj);
+					translator.Push(L, obj);
 					return 1;
 				}
 			}
@@ -57,10 +57,10 @@ namespace XLua.CSObjectWrap
 		[MonoPInvokeCallback(typeof(LuaDLL.lua_CSFunction))]
 		static int _m_SetMaterial(IntPtr L)
 		{
-			ObjectTranslator luaEnv = ObjectTranslatorPool.Instance.Find(L);
+			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
 			// The receiver is read outside the try, so a failure in this lookup is not converted
 			// into a Lua error.
-			UnityEngine.UI.Extensions.UIScreenEffect gen_to_be_invoked = (UnityEngine.UI.Extensions.UIScreenEffect)luaEnv.FastGetCSObj(L, 1);
+			UnityEngine.UI.Extensions.UIScreenEffect gen_to_be_invoked = (UnityEngine.UI.Extensions.UIScreenEffect)translator.FastGetCSObj(L, 1);
 			
             try {
 				gen_to_be_invoked.SetMaterial(  );
@@ -76,8 +76,8 @@ namespace XLua.CSObjectWrap
 		[MonoPInvokeCallback(typeof(LuaDLL.lua_CSFunction))]
 		static int _m_OnValidate(IntPtr L)
 		{
-			ObjectTranslator luaEnv = ObjectTranslatorPool.Instance.Find(L);
-			UnityEngine.UI.Extensions.UIScreenEffect gen_to_be_invoked = (UnityEngine.UI.Extensions.UIScreenEffect)luaEnv.FastGetCSObj(L, 1);
+			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			UnityEngine.UI.Extensions.UIScreenEffect gen_to_be_invoked = (UnityEngine.UI.Extensions.UIScreenEffect)translator.FastGetCSObj(L, 1);
 			
             try {
 				gen_to_be_invoked.OnValidate(  );
@@ -93,8 +93,8 @@ namespace XLua.CSObjectWrap
 		[MonoPInvokeCallback(typeof(LuaDLL.lua_CSFunction))]
 		static int _m_IsNull(IntPtr L)
 		{
-			ObjectTranslator luaEnv = ObjectTranslatorPool.Instance.Find(L);
-			UnityEngine.UI.Extensions.UIScreenEffect gen_to_be_invoked = (UnityEngine.UI.Extensions.UIScreenEffect)luaEnv.FastGetCSObj(L, 1);
+			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			UnityEngine.UI.Extensions.UIScreenEffect gen_to_be_invoked = (UnityEngine.UI.Extensions.UIScreenEffect)translator.FastGetCSObj(L, 1);
 			
             try {
 				{

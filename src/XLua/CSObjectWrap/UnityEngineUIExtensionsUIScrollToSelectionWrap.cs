@@ -14,20 +14,20 @@ namespace XLua.CSObjectWrap
 
 		public static void __Register(IntPtr L)
 		{
-			ObjectTranslator luaEnv = ObjectTranslatorPool.Instance.Find(L);
+			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
 			// One instance method and no properties are registered, matching the counts given
 			// here.
-			Utils.BeginObjectRegister(typeof(UnityEngine.UI.Extensions.UIScrollToSelection), L, luaEnv, 0, 1, 0, 0, -1);
+			Utils.BeginObjectRegister(typeof(UnityEngine.UI.Extensions.UIScrollToSelection), L, translator, 0, 1, 0, 0, -1);
 			Utils.RegisterFunc(L, Utils.METHOD_IDX, "IsNull", _m_IsNull);
-			Utils.EndObjectRegister(typeof(UnityEngine.UI.Extensions.UIScrollToSelection), L, luaEnv, null, null, null, null, null);
+			Utils.EndObjectRegister(typeof(UnityEngine.UI.Extensions.UIScrollToSelection), L, translator, null, null, null, null, null);
 			Utils.BeginClassRegister(typeof(UnityEngine.UI.Extensions.UIScrollToSelection), L, __CreateInstance, 1, 0, 0);
-			Utils.RegisterObject(L, luaEnv, Utils.CLS_IDX, "UnderlyingSystemType", typeof(UnityEngine.UI.Extensions.UIScrollToSelection));
-			Utils.EndClassRegister(typeof(UnityEngine.UI.Extensions.UIScrollToSelection), L, luaEnv);
+			Utils.RegisterObject(L, translator, Utils.CLS_IDX, "UnderlyingSystemType", typeof(UnityEngine.UI.Extensions.UIScrollToSelection));
+			Utils.EndClassRegister(typeof(UnityEngine.UI.Extensions.UIScrollToSelection), L, translator);
 		}
 		[MonoPInvokeCallback(typeof(LuaDLL.lua_CSFunction))]
 		static int __CreateInstance(IntPtr L)
 		{
-			ObjectTranslator luaEnv = ObjectTranslatorPool.Instance.Find(L);
+			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
 
 			try
 			{
@@ -36,7 +36,7 @@ namespace XLua.CSObjectWrap
 				if (LuaDLL.Lua.lua_gettop(L) == 1)
 				{
 				    UnityEngine.UI.Extensions.UIScrollToSelection obj = new UnityEngine.UI.Extensions.UIScrollToSelection();
-					luaEnv.Push(L, obj);
+					translator.Push(L, obj);
 					return 1;
 				}
 			}
@@ -50,10 +50,10 @@ namespace XLua.CSObjectWrap
 		[MonoPInvokeCallback(typeof(LuaDLL.lua_CSFunction))]
 		static int _m_IsNull(IntPtr L)
 		{
-			ObjectTranslator luaEnv = ObjectTranslatorPool.Instance.Find(L);
+			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
 			// The receiver lookup sits outside the try, so it is not covered by the
 			// exception-to-Lua-error conversion.
-			UnityEngine.UI.Extensions.UIScrollToSelection gen_to_be_invoked = (UnityEngine.UI.Extensions.UIScrollToSelection)luaEnv.FastGetCSObj(L, 1);
+			UnityEngine.UI.Extensions.UIScrollToSelection gen_to_be_invoked = (UnityEngine.UI.Extensions.UIScrollToSelection)translator.FastGetCSObj(L, 1);
 			
             try {
 				{

@@ -15,24 +15,24 @@ namespace XLua.CSObjectWrap
 
 		public static void __Register(IntPtr L)
 		{
-			ObjectTranslator luaEnv = ObjectTranslatorPool.Instance.Find(L);
+			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
 			// The counts here are one method, one getter and one setter, matching the three
 			// RegisterFunc calls below.
-			Utils.BeginObjectRegister(typeof(UnityEngine.UI.Extensions.UIScrollToSelectionXY), L, luaEnv, 0, 1, 1, 1, -1);
+			Utils.BeginObjectRegister(typeof(UnityEngine.UI.Extensions.UIScrollToSelectionXY), L, translator, 0, 1, 1, 1, -1);
 			
 			Utils.RegisterFunc(L, Utils.METHOD_IDX, "IsNull", _m_IsNull);
 			Utils.RegisterFunc(L, Utils.GETTER_IDX, "scrollSpeed", _g_get_scrollSpeed);
 			Utils.RegisterFunc(L, Utils.SETTER_IDX, "scrollSpeed", _s_set_scrollSpeed);
 			
-			Utils.EndObjectRegister(typeof(UnityEngine.UI.Extensions.UIScrollToSelectionXY), L, luaEnv, null, null, null, null, null);
+			Utils.EndObjectRegister(typeof(UnityEngine.UI.Extensions.UIScrollToSelectionXY), L, translator, null, null, null, null, null);
 			Utils.BeginClassRegister(typeof(UnityEngine.UI.Extensions.UIScrollToSelectionXY), L, __CreateInstance, 1, 0, 0);
-			Utils.RegisterObject(L, luaEnv, Utils.CLS_IDX, "UnderlyingSystemType", typeof(UnityEngine.UI.Extensions.UIScrollToSelectionXY));
-			Utils.EndClassRegister(typeof(UnityEngine.UI.Extensions.UIScrollToSelectionXY), L, luaEnv);
+			Utils.RegisterObject(L, translator, Utils.CLS_IDX, "UnderlyingSystemType", typeof(UnityEngine.UI.Extensions.UIScrollToSelectionXY));
+			Utils.EndClassRegister(typeof(UnityEngine.UI.Extensions.UIScrollToSelectionXY), L, translator);
 		}
 		[MonoPInvokeCallback(typeof(LuaDLL.lua_CSFunction))]
 		static int __CreateInstance(IntPtr L)
 		{
-			ObjectTranslator luaEnv = ObjectTranslatorPool.Instance.Find(L);
+			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
 
 			try
 			{
@@ -41,7 +41,7 @@ namespace XLua.CSObjectWrap
 				if (LuaDLL.Lua.lua_gettop(L) == 1)
 				{
 				    UnityEngine.UI.Extensions.UIScrollToSelectionXY obj = new UnityEngine.UI.Extensions.UIScrollToSelectionXY();
-					luaEnv.Push(L, obj);
+					translator.Push(L, obj);
 					return 1;
 				}
 			}
@@ -55,8 +55,8 @@ namespace XLua.CSObjectWrap
 		[MonoPInvokeCallback(typeof(LuaDLL.lua_CSFunction))]
 		static int _m_IsNull(IntPtr L)
 		{
-			ObjectTranslator luaEnv = ObjectTranslatorPool.Instance.Find(L);
-			UnityEngine.UI.Extensions.UIScrollToSelectionXY gen_to_be_invoked = (UnityEngine.UI.Extensions.UIScrollToSelectionXY)luaEnv.FastGetCSObj(L, 1);
+			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			UnityEngine.UI.Extensions.UIScrollToSelectionXY gen_to_be_invoked = (UnityEngine.UI.Extensions.UIScrollToSelectionXY)translator.FastGetCSObj(L, 1);
 			
             try {
 				{
@@ -75,9 +75,9 @@ namespace XLua.CSObjectWrap
         [MonoPInvokeCallback(typeof(LuaDLL.lua_CSFunction))]
         static int _g_get_scrollSpeed(IntPtr L)
         {
-			ObjectTranslator luaEnv = ObjectTranslatorPool.Instance.Find(L);
+			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             try {
-			    UnityEngine.UI.Extensions.UIScrollToSelectionXY gen_to_be_invoked = (UnityEngine.UI.Extensions.UIScrollToSelectionXY)luaEnv.FastGetCSObj(L, 1);
+			    UnityEngine.UI.Extensions.UIScrollToSelectionXY gen_to_be_invoked = (UnityEngine.UI.Extensions.UIScrollToSelectionXY)translator.FastGetCSObj(L, 1);
                 // scrollSpeed is a float and reaches Lua widened to a Lua number.
                 LuaDLL.Lua.lua_pushnumber(L, gen_to_be_invoked.scrollSpeed);
             } catch(System.Exception gen_e) {
@@ -89,9 +89,9 @@ namespace XLua.CSObjectWrap
         [MonoPInvokeCallback(typeof(LuaDLL.lua_CSFunction))]
         static int _s_set_scrollSpeed(IntPtr L)
         {
-			ObjectTranslator luaEnv = ObjectTranslatorPool.Instance.Find(L);
+			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             try {
-			    UnityEngine.UI.Extensions.UIScrollToSelectionXY gen_to_be_invoked = (UnityEngine.UI.Extensions.UIScrollToSelectionXY)luaEnv.FastGetCSObj(L, 1);
+			    UnityEngine.UI.Extensions.UIScrollToSelectionXY gen_to_be_invoked = (UnityEngine.UI.Extensions.UIScrollToSelectionXY)translator.FastGetCSObj(L, 1);
                 // The Lua number at stack slot 2 is narrowed to float, so precision beyond single
                 // precision is lost; a non-number value converts to 0.
                 gen_to_be_invoked.scrollSpeed = (float)LuaDLL.Lua.lua_tonumber(L, 2);

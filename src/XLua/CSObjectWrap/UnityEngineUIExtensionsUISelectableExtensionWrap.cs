@@ -15,10 +15,10 @@ namespace XLua.CSObjectWrap
 
 		public static void __Register(IntPtr L)
 		{
-			ObjectTranslator luaEnv = ObjectTranslatorPool.Instance.Find(L);
+			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
 			// The counts (5 methods, 3 getters, 3 setters) must stay in step with the RegisterFunc
 			// calls below whenever a member is added or removed.
-			Utils.BeginObjectRegister(typeof(UnityEngine.UI.Extensions.UISelectableExtension), L, luaEnv, 0, 5, 3, 3, -1);
+			Utils.BeginObjectRegister(typeof(UnityEngine.UI.Extensions.UISelectableExtension), L, translator, 0, 5, 3, 3, -1);
 			Utils.RegisterFunc(L, Utils.METHOD_IDX, "TestClicked", _m_TestClicked);
 			Utils.RegisterFunc(L, Utils.METHOD_IDX, "TestPressed", _m_TestPressed);
 			Utils.RegisterFunc(L, Utils.METHOD_IDX, "TestReleased", _m_TestReleased);
@@ -34,15 +34,15 @@ namespace XLua.CSObjectWrap
 			Utils.RegisterFunc(L, Utils.SETTER_IDX, "OnButtonRelease", _s_set_OnButtonRelease);
 			Utils.RegisterFunc(L, Utils.SETTER_IDX, "OnButtonHeld", _s_set_OnButtonHeld);
 			
-			Utils.EndObjectRegister(typeof(UnityEngine.UI.Extensions.UISelectableExtension), L, luaEnv, null, null, null, null, null);
+			Utils.EndObjectRegister(typeof(UnityEngine.UI.Extensions.UISelectableExtension), L, translator, null, null, null, null, null);
 			Utils.BeginClassRegister(typeof(UnityEngine.UI.Extensions.UISelectableExtension), L, __CreateInstance, 1, 0, 0);
-			Utils.RegisterObject(L, luaEnv, Utils.CLS_IDX, "UnderlyingSystemType", typeof(UnityEngine.UI.Extensions.UISelectableExtension));
-			Utils.EndClassRegister(typeof(UnityEngine.UI.Extensions.UISelectableExtension), L, luaEnv);
+			Utils.RegisterObject(L, translator, Utils.CLS_IDX, "UnderlyingSystemType", typeof(UnityEngine.UI.Extensions.UISelectableExtension));
+			Utils.EndClassRegister(typeof(UnityEngine.UI.Extensions.UISelectableExtension), L, translator);
 		}
 		[MonoPInvokeCallback(typeof(LuaDLL.lua_CSFunction))]
 		static int __CreateInstance(IntPtr L)
 		{
-			ObjectTranslator luaEnv = ObjectTranslatorPool.Instance.Find(L);
+			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
 
 			try
 			{
@@ -51,7 +51,7 @@ namespace XLua.CSObjectWrap
 				if (LuaDLL.Lua.lua_gettop(L) == 1)
 				{
 				    UnityEngine.UI.Extensions.UISelectableExtension obj = new UnityEngine.UI.Extensions.UISelectableExtension();
-					luaEnv.Push(L, obj);
+					translator.Push(L, obj);
 					return 1;
 				}
 			}
@@ -65,10 +65,10 @@ namespace XLua.CSObjectWrap
 		[MonoPInvokeCallback(typeof(LuaDLL.lua_CSFunction))]
 		static int _m_TestClicked(IntPtr L)
 		{
-			ObjectTranslator luaEnv = ObjectTranslatorPool.Instance.Find(L);
+			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
 			// The receiver is read before the try, so an error in this lookup is not turned into a
 			// Lua error by the catch below.
-			UnityEngine.UI.Extensions.UISelectableExtension gen_to_be_invoked = (UnityEngine.UI.Extensions.UISelectableExtension)luaEnv.FastGetCSObj(L, 1);
+			UnityEngine.UI.Extensions.UISelectableExtension gen_to_be_invoked = (UnityEngine.UI.Extensions.UISelectableExtension)translator.FastGetCSObj(L, 1);
 			
             try {
 				gen_to_be_invoked.TestClicked(  );
@@ -84,8 +84,8 @@ namespace XLua.CSObjectWrap
 		[MonoPInvokeCallback(typeof(LuaDLL.lua_CSFunction))]
 		static int _m_TestPressed(IntPtr L)
 		{
-			ObjectTranslator luaEnv = ObjectTranslatorPool.Instance.Find(L);
-			UnityEngine.UI.Extensions.UISelectableExtension gen_to_be_invoked = (UnityEngine.UI.Extensions.UISelectableExtension)luaEnv.FastGetCSObj(L, 1);
+			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			UnityEngine.UI.Extensions.UISelectableExtension gen_to_be_invoked = (UnityEngine.UI.Extensions.UISelectableExtension)translator.FastGetCSObj(L, 1);
 			
             try {
 				gen_to_be_invoked.TestPressed(  );
@@ -101,8 +101,8 @@ namespace XLua.CSObjectWrap
 		[MonoPInvokeCallback(typeof(LuaDLL.lua_CSFunction))]
 		static int _m_TestReleased(IntPtr L)
 		{
-			ObjectTranslator luaEnv = ObjectTranslatorPool.Instance.Find(L);
-			UnityEngine.UI.Extensions.UISelectableExtension gen_to_be_invoked = (UnityEngine.UI.Extensions.UISelectableExtension)luaEnv.FastGetCSObj(L, 1);
+			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			UnityEngine.UI.Extensions.UISelectableExtension gen_to_be_invoked = (UnityEngine.UI.Extensions.UISelectableExtension)translator.FastGetCSObj(L, 1);
 			
             try {
 				gen_to_be_invoked.TestReleased(  );
@@ -118,8 +118,8 @@ namespace XLua.CSObjectWrap
 		[MonoPInvokeCallback(typeof(LuaDLL.lua_CSFunction))]
 		static int _m_TestHold(IntPtr L)
 		{
-			ObjectTranslator luaEnv = ObjectTranslatorPool.Instance.Find(L);
-			UnityEngine.UI.Extensions.UISelectableExtension gen_to_be_invoked = (UnityEngine.UI.Extensions.UISelectableExtension)luaEnv.FastGetCSObj(L, 1);
+			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			UnityEngine.UI.Extensions.UISelectableExtension gen_to_be_invoked = (UnityEngine.UI.Extensions.UISelectableExtension)translator.FastGetCSObj(L, 1);
 			
             try {
 				gen_to_be_invoked.TestHold(  );
@@ -135,8 +135,8 @@ namespace XLua.CSObjectWrap
 		[MonoPInvokeCallback(typeof(LuaDLL.lua_CSFunction))]
 		static int _m_IsNull(IntPtr L)
 		{
-			ObjectTranslator luaEnv = ObjectTranslatorPool.Instance.Find(L);
-			UnityEngine.UI.Extensions.UISelectableExtension gen_to_be_invoked = (UnityEngine.UI.Extensions.UISelectableExtension)luaEnv.FastGetCSObj(L, 1);
+			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			UnityEngine.UI.Extensions.UISelectableExtension gen_to_be_invoked = (UnityEngine.UI.Extensions.UISelectableExtension)translator.FastGetCSObj(L, 1);
 			
             try {
 				{
@@ -157,12 +157,12 @@ namespace XLua.CSObjectWrap
         [MonoPInvokeCallback(typeof(LuaDLL.lua_CSFunction))]
         static int _g_get_OnButtonPress(IntPtr L)
         {
-			ObjectTranslator luaEnv = ObjectTranslatorPool.Instance.Find(L);
+			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             try {
-			    UnityEngine.UI.Extensions.UISelectableExtension gen_to_be_invoked = (UnityEngine.UI.Extensions.UISelectableExtension)luaEnv.FastGetCSObj(L, 1);
+			    UnityEngine.UI.Extensions.UISelectableExtension gen_to_be_invoked = (UnityEngine.UI.Extensions.UISelectableExtension)translator.FastGetCSObj(L, 1);
                 // The event object itself is pushed, so a script that adds listeners to it changes
                 // the component's own event.
-                luaEnv.Push(L, gen_to_be_invoked.OnButtonPress);
+                translator.Push(L, gen_to_be_invoked.OnButtonPress);
             } catch(System.Exception gen_e) {
                 return LuaDLL.Lua.luaL_error(L, "c# exception:" + gen_e);
             }
@@ -172,10 +172,10 @@ namespace XLua.CSObjectWrap
         [MonoPInvokeCallback(typeof(LuaDLL.lua_CSFunction))]
         static int _g_get_OnButtonRelease(IntPtr L)
         {
-			ObjectTranslator luaEnv = ObjectTranslatorPool.Instance.Find(L);
+			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             try {
-			    UnityEngine.UI.Extensions.UISelectableExtension gen_to_be_invoked = (UnityEngine.UI.Extensions.UISelectableExtension)luaEnv.FastGetCSObj(L, 1);
-                luaEnv.Push(L, gen_to_be_invoked.OnButtonRelease);
+			    UnityEngine.UI.Extensions.UISelectableExtension gen_to_be_invoked = (UnityEngine.UI.Extensions.UISelectableExtension)translator.FastGetCSObj(L, 1);
+                translator.Push(L, gen_to_be_invoked.OnButtonRelease);
             } catch(System.Exception gen_e) {
                 return LuaDLL.Lua.luaL_error(L, "c# exception:" + gen_e);
             }
@@ -185,10 +185,10 @@ namespace XLua.CSObjectWrap
         [MonoPInvokeCallback(typeof(LuaDLL.lua_CSFunction))]
         static int _g_get_OnButtonHeld(IntPtr L)
         {
-			ObjectTranslator luaEnv = ObjectTranslatorPool.Instance.Find(L);
+			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             try {
-			    UnityEngine.UI.Extensions.UISelectableExtension gen_to_be_invoked = (UnityEngine.UI.Extensions.UISelectableExtension)luaEnv.FastGetCSObj(L, 1);
-                luaEnv.Push(L, gen_to_be_invoked.OnButtonHeld);
+			    UnityEngine.UI.Extensions.UISelectableExtension gen_to_be_invoked = (UnityEngine.UI.Extensions.UISelectableExtension)translator.FastGetCSObj(L, 1);
+                translator.Push(L, gen_to_be_invoked.OnButtonHeld);
             } catch(System.Exception gen_e) {
                 return LuaDLL.Lua.luaL_error(L, "c# exception:" + gen_e);
             }
@@ -198,12 +198,12 @@ namespace XLua.CSObjectWrap
         [MonoPInvokeCallback(typeof(LuaDLL.lua_CSFunction))]
         static int _s_set_OnButtonPress(IntPtr L)
         {
-			ObjectTranslator luaEnv = ObjectTranslatorPool.Instance.Find(L);
+			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             try {
-			    UnityEngine.UI.Extensions.UISelectableExtension gen_to_be_invoked = (UnityEngine.UI.Extensions.UISelectableExtension)luaEnv.FastGetCSObj(L, 1);
+			    UnityEngine.UI.Extensions.UISelectableExtension gen_to_be_invoked = (UnityEngine.UI.Extensions.UISelectableExtension)translator.FastGetCSObj(L, 1);
                 // Assigning replaces the whole event object with the value at slot 2, so listeners
                 // attached to the previous event are no longer reached through this property.
-                gen_to_be_invoked.OnButtonPress = (UnityEngine.UI.Extensions.UISelectableExtension.UIButtonEvent)luaEnv.GetObject(L, 2, typeof(UnityEngine.UI.Extensions.UISelectableExtension.UIButtonEvent));
+                gen_to_be_invoked.OnButtonPress = (UnityEngine.UI.Extensions.UISelectableExtension.UIButtonEvent)translator.GetObject(L, 2, typeof(UnityEngine.UI.Extensions.UISelectableExtension.UIButtonEvent));
             } catch(System.Exception gen_e) {
                 // A value that cannot be converted to UIButtonEvent surfaces here as a Lua error
                 // with the exception text.
@@ -215,12 +215,12 @@ namespace XLua.CSObjectWrap
         [MonoPInvokeCallback(typeof(LuaDLL.lua_CSFunction))]
         static int _s_set_OnButtonRelease(IntPtr L)
         {
-			ObjectTranslator luaEnv = ObjectTranslatorPool.Instance.Find(L);
+			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             try {
-			    UnityEngine.UI.Extensions.UISelectableExtension gen_to_be_invoked = (UnityEngine.UI.Extensions.UISelectableExtension)luaEnv.FastGetCSObj(L, 1);
+			    UnityEngine.UI.Extensions.UISelectableExtension gen_to_be_invoked = (UnityEngine.UI.Extensions.UISelectableExtension)translator.FastGetCSObj(L, 1);
                 // Same replacement rule as OnButtonPress: the previous event object and its
                 // listeners are dropped from this property.
-                gen_to_be_invoked.OnButtonRelease = (UnityEngine.UI.Extensions.UISelectableExtension.UIButtonEvent)luaEnv.GetObject(L, 2, typeof(UnityEngine.UI.Extensions.UISelectableExtension.UIButtonEvent));
+                gen_to_be_invoked.OnButtonRelease = (UnityEngine.UI.Extensions.UISelectableExtension.UIButtonEvent)translator.GetObject(L, 2, typeof(UnityEngine.UI.Extensions.UISelectableExtension.UIButtonEvent));
             } catch(System.Exception gen_e) {
                 return LuaDLL.Lua.luaL_error(L, "c# exception:" + gen_e);
             }
@@ -230,12 +230,12 @@ namespace XLua.CSObjectWrap
         [MonoPInvokeCallback(typeof(LuaDLL.lua_CSFunction))]
         static int _s_set_OnButtonHeld(IntPtr L)
         {
-			ObjectTranslator luaEnv = ObjectTranslatorPool.Instance.Find(L);
+			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
             try {
-			    UnityEngine.UI.Extensions.UISelectableExtension gen_to_be_invoked = (UnityEngine.UI.Extensions.UISelectableExtension)luaEnv.FastGetCSObj(L, 1);
+			    UnityEngine.UI.Extensions.UISelectableExtension gen_to_be_invoked = (UnityEngine.UI.Extensions.UISelectableExtension)translator.FastGetCSObj(L, 1);
                 // Same replacement rule as OnButtonPress: the previous event object and its
                 // listeners are dropped from this property.
-                gen_to_be_invoked.OnButtonHeld = (UnityEngine.UI.Extensions.UISelectableExtension.UIButtonEvent)luaEnv.GetObject(L, 2, typeof(UnityEngine.UI.Extensions.UISelectableExtension.UIButtonEvent));
+                gen_to_be_invoked.OnButtonHeld = (UnityEngine.UI.Extensions.UISelectableExtension.UIButtonEvent)translator.GetObject(L, 2, typeof(UnityEngine.UI.Extensions.UISelectableExtension.UIButtonEvent));
             } catch(System.Exception gen_e) {
                 return LuaDLL.Lua.luaL_error(L, "c# exception:" + gen_e);
             }

@@ -15,21 +15,21 @@ namespace XLua.CSObjectWrap
 
 		public static void __Register(IntPtr L)
 		{
-			ObjectTranslator luaEnv = ObjectTranslatorPool.Instance.Find(L);
+			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
 			// Three methods and no properties are registered, matching the counts given here.
-			Utils.BeginObjectRegister(typeof(UnityEngine.UI.Extensions.UISoftAdditiveEffect), L, luaEnv, 0, 3, 0, 0, -1);
+			Utils.BeginObjectRegister(typeof(UnityEngine.UI.Extensions.UISoftAdditiveEffect), L, translator, 0, 3, 0, 0, -1);
 			Utils.RegisterFunc(L, Utils.METHOD_IDX, "SetMaterial", _m_SetMaterial);
 			Utils.RegisterFunc(L, Utils.METHOD_IDX, "OnValidate", _m_OnValidate);
 			Utils.RegisterFunc(L, Utils.METHOD_IDX, "IsNull", _m_IsNull);
-			Utils.EndObjectRegister(typeof(UnityEngine.UI.Extensions.UISoftAdditiveEffect), L, luaEnv, null, null, null, null, null);
+			Utils.EndObjectRegister(typeof(UnityEngine.UI.Extensions.UISoftAdditiveEffect), L, translator, null, null, null, null, null);
 			Utils.BeginClassRegister(typeof(UnityEngine.UI.Extensions.UISoftAdditiveEffect), L, __CreateInstance, 1, 0, 0);
-			Utils.RegisterObject(L, luaEnv, Utils.CLS_IDX, "UnderlyingSystemType", typeof(UnityEngine.UI.Extensions.UISoftAdditiveEffect));
-			Utils.EndClassRegister(typeof(UnityEngine.UI.Extensions.UISoftAdditiveEffect), L, luaEnv);
+			Utils.RegisterObject(L, translator, Utils.CLS_IDX, "UnderlyingSystemType", typeof(UnityEngine.UI.Extensions.UISoftAdditiveEffect));
+			Utils.EndClassRegister(typeof(UnityEngine.UI.Extensions.UISoftAdditiveEffect), L, translator);
 		}
 		[MonoPInvokeCallback(typeof(LuaDLL.lua_CSFunction))]
 		static int __CreateInstance(IntPtr L)
 		{
-			ObjectTranslator luaEnv = ObjectTranslatorPool.Instance.Find(L);
+			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
 
 			try
 			{
@@ -38,7 +38,7 @@ namespace XLua.CSObjectWrap
 				if (LuaDLL.Lua.lua_gettop(L) == 1)
 				{
 				    UnityEngine.UI.Extensions.UISoftAdditiveEffect obj = new UnityEngine.UI.Extensions.UISoftAdditiveEffect();
-					luaEnv.Push(L, obj);
+					translator.Push(L, obj);
 					return 1;
 				}
 			}
@@ -52,10 +52,10 @@ namespace XLua.CSObjectWrap
 		[MonoPInvokeCallback(typeof(LuaDLL.lua_CSFunction))]
 		static int _m_SetMaterial(IntPtr L)
 		{
-			ObjectTranslator luaEnv = ObjectTranslatorPool.Instance.Find(L);
+			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
 			// The receiver lookup is outside the try, so it is not covered by the
 			// exception-to-Lua-error conversion.
-			UnityEngine.UI.Extensions.UISoftAdditiveEffect gen_to_be_invoked = (UnityEngine.UI.Extensions.UISoftAdditiveEffect)luaEnv.FastGetCSObj(L, 1);
+			UnityEngine.UI.Extensions.UISoftAdditiveEffect gen_to_be_invoked = (UnityEngine.UI.Extensions.UISoftAdditiveEffect)translator.FastGetCSObj(L, 1);
 			
             try {
 				gen_to_be_invoked.SetMaterial(  );
@@ -71,8 +71,8 @@ namespace XLua.CSObjectWrap
 		[MonoPInvokeCallback(typeof(LuaDLL.lua_CSFunction))]
 		static int _m_OnValidate(IntPtr L)
 		{
-			ObjectTranslator luaEnv = ObjectTranslatorPool.Instance.Find(L);
-			UnityEngine.UI.Extensions.UISoftAdditiveEffect gen_to_be_invoked = (UnityEngine.UI.Extensions.UISoftAdditiveEffect)luaEnv.FastGetCSObj(L, 1);
+			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			UnityEngine.UI.Extensions.UISoftAdditiveEffect gen_to_be_invoked = (UnityEngine.UI.Extensions.UISoftAdditiveEffect)translator.FastGetCSObj(L, 1);
 			
             try {
 				// OnValidate is called directly from script here, not only by the editor, so it
@@ -90,8 +90,8 @@ namespace XLua.CSObjectWrap
 		[MonoPInvokeCallback(typeof(LuaDLL.lua_CSFunction))]
 		static int _m_IsNull(IntPtr L)
 		{
-			ObjectTranslator luaEnv = ObjectTranslatorPool.Instance.Find(L);
-			UnityEngine.UI.Extensions.UISoftAdditiveEffect gen_to_be_invoked = (UnityEngine.UI.Extensions.UISoftAdditiveEffect)luaEnv.FastGetCSObj(L, 1);
+			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
+			UnityEngine.UI.Extensions.UISoftAdditiveEffect gen_to_be_invoked = (UnityEngine.UI.Extensions.UISoftAdditiveEffect)translator.FastGetCSObj(L, 1);
 			
             try {
 				{

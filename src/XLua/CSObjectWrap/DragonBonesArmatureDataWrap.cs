@@ -146,9 +146,9 @@ namespace XLua.CSObjectWrap
             
             
                 {
-                    uint count = LuaAPI.xlua_touint(L, 2);
+                    uint frameRate = LuaAPI.xlua_touint(L, 2);
                     
-                    gen_to_be_invoked.CacheFrames( count );
+                    gen_to_be_invoked.CacheFrames( frameRate );
                     
                     
                     

@@ -79,17 +79,17 @@ namespace XLua.CSObjectWrap
                 {
                     float xA = (float)LuaAPI.lua_tonumber(L, 1);
                     float yA = (float)LuaAPI.lua_tonumber(L, 2);
-                    float aA = (float)LuaAPI.lua_tonumber(L, 3);
-                    float bA = (float)LuaAPI.lua_tonumber(L, 4);
-                    float xB = (float)LuaAPI.lua_tonumber(L, 5);
-                    float yB = (float)LuaAPI.lua_tonumber(L, 6);
-                    float beginX = (float)LuaAPI.lua_tonumber(L, 7);
-                    float beginY = (float)LuaAPI.lua_tonumber(L, 8);
+                    float xB = (float)LuaAPI.lua_tonumber(L, 3);
+                    float yB = (float)LuaAPI.lua_tonumber(L, 4);
+                    float xC = (float)LuaAPI.lua_tonumber(L, 5);
+                    float yC = (float)LuaAPI.lua_tonumber(L, 6);
+                    float widthH = (float)LuaAPI.lua_tonumber(L, 7);
+                    float heightH = (float)LuaAPI.lua_tonumber(L, 8);
                     DragonBones.Point intersectionPointA = (DragonBones.Point)translator.GetObject(L, 9, typeof(DragonBones.Point));
                     DragonBones.Point intersectionPointB = (DragonBones.Point)translator.GetObject(L, 10, typeof(DragonBones.Point));
                     DragonBones.Point normalRadians = (DragonBones.Point)translator.GetObject(L, 11, typeof(DragonBones.Point));
                     
-                        int gen_ret = DragonBones.EllipseBoundingBoxData.EllipseIntersectsSegment( xA,  yA,  aA,  bA,  xB,  yB,  beginX,  beginY,  intersectionPointA,  intersectionPointB,  normalRadians);
+                        int gen_ret = DragonBones.EllipseBoundingBoxData.EllipseIntersectsSegment( xA,  yA,  xB,  yB,  xC,  yC,  widthH,  heightH,  intersectionPointA,  intersectionPointB,  normalRadians);
                         LuaAPI.xlua_pushinteger(L, gen_ret);
                     
                     
@@ -100,16 +100,16 @@ namespace XLua.CSObjectWrap
                 {
                     float xA = (float)LuaAPI.lua_tonumber(L, 1);
                     float yA = (float)LuaAPI.lua_tonumber(L, 2);
-                    float aA = (float)LuaAPI.lua_tonumber(L, 3);
-                    float bA = (float)LuaAPI.lua_tonumber(L, 4);
-                    float xB = (float)LuaAPI.lua_tonumber(L, 5);
-                    float yB = (float)LuaAPI.lua_tonumber(L, 6);
-                    float beginX = (float)LuaAPI.lua_tonumber(L, 7);
-                    float beginY = (float)LuaAPI.lua_tonumber(L, 8);
+                    float xB = (float)LuaAPI.lua_tonumber(L, 3);
+                    float yB = (float)LuaAPI.lua_tonumber(L, 4);
+                    float xC = (float)LuaAPI.lua_tonumber(L, 5);
+                    float yC = (float)LuaAPI.lua_tonumber(L, 6);
+                    float widthH = (float)LuaAPI.lua_tonumber(L, 7);
+                    float heightH = (float)LuaAPI.lua_tonumber(L, 8);
                     DragonBones.Point intersectionPointA = (DragonBones.Point)translator.GetObject(L, 9, typeof(DragonBones.Point));
                     DragonBones.Point intersectionPointB = (DragonBones.Point)translator.GetObject(L, 10, typeof(DragonBones.Point));
                     
-                        int gen_ret = DragonBones.EllipseBoundingBoxData.EllipseIntersectsSegment( xA,  yA,  aA,  bA,  xB,  yB,  beginX,  beginY,  intersectionPointA,  intersectionPointB,  null);
+                        int gen_ret = DragonBones.EllipseBoundingBoxData.EllipseIntersectsSegment( xA,  yA,  xB,  yB,  xC,  yC,  widthH,  heightH,  intersectionPointA,  intersectionPointB,  null);
                         LuaAPI.xlua_pushinteger(L, gen_ret);
                     
                     
@@ -120,15 +120,15 @@ namespace XLua.CSObjectWrap
                 {
                     float xA = (float)LuaAPI.lua_tonumber(L, 1);
                     float yA = (float)LuaAPI.lua_tonumber(L, 2);
-                    float aA = (float)LuaAPI.lua_tonumber(L, 3);
-                    float bA = (float)LuaAPI.lua_tonumber(L, 4);
-                    float xB = (float)LuaAPI.lua_tonumber(L, 5);
-                    float yB = (float)LuaAPI.lua_tonumber(L, 6);
-                    float beginX = (float)LuaAPI.lua_tonumber(L, 7);
-                    float beginY = (float)LuaAPI.lua_tonumber(L, 8);
+                    float xB = (float)LuaAPI.lua_tonumber(L, 3);
+                    float yB = (float)LuaAPI.lua_tonumber(L, 4);
+                    float xC = (float)LuaAPI.lua_tonumber(L, 5);
+                    float yC = (float)LuaAPI.lua_tonumber(L, 6);
+                    float widthH = (float)LuaAPI.lua_tonumber(L, 7);
+                    float heightH = (float)LuaAPI.lua_tonumber(L, 8);
                     DragonBones.Point intersectionPointA = (DragonBones.Point)translator.GetObject(L, 9, typeof(DragonBones.Point));
                     
-                        int gen_ret = DragonBones.EllipseBoundingBoxData.EllipseIntersectsSegment( xA,  yA,  aA,  bA,  xB,  yB,  beginX,  beginY,  intersectionPointA,  null,  null);
+                        int gen_ret = DragonBones.EllipseBoundingBoxData.EllipseIntersectsSegment( xA,  yA,  xB,  yB,  xC,  yC,  widthH,  heightH,  intersectionPointA,  null,  null);
                         LuaAPI.xlua_pushinteger(L, gen_ret);
                     
                     
@@ -139,14 +139,14 @@ namespace XLua.CSObjectWrap
                 {
                     float xA = (float)LuaAPI.lua_tonumber(L, 1);
                     float yA = (float)LuaAPI.lua_tonumber(L, 2);
-                    float aA = (float)LuaAPI.lua_tonumber(L, 3);
-                    float bA = (float)LuaAPI.lua_tonumber(L, 4);
-                    float xB = (float)LuaAPI.lua_tonumber(L, 5);
-                    float yB = (float)LuaAPI.lua_tonumber(L, 6);
-                    float beginX = (float)LuaAPI.lua_tonumber(L, 7);
-                    float beginY = (float)LuaAPI.lua_tonumber(L, 8);
+                    float xB = (float)LuaAPI.lua_tonumber(L, 3);
+                    float yB = (float)LuaAPI.lua_tonumber(L, 4);
+                    float xC = (float)LuaAPI.lua_tonumber(L, 5);
+                    float yC = (float)LuaAPI.lua_tonumber(L, 6);
+                    float widthH = (float)LuaAPI.lua_tonumber(L, 7);
+                    float heightH = (float)LuaAPI.lua_tonumber(L, 8);
                     
-                        int gen_ret = DragonBones.EllipseBoundingBoxData.EllipseIntersectsSegment( xA,  yA,  aA,  bA,  xB,  yB,  beginX,  beginY,  null,  null,  null);
+                        int gen_ret = DragonBones.EllipseBoundingBoxData.EllipseIntersectsSegment( xA,  yA,  xB,  yB,  xC,  yC,  widthH,  heightH,  null,  null,  null);
                         LuaAPI.xlua_pushinteger(L, gen_ret);
                     
                     

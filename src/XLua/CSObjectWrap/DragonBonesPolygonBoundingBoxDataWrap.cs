@@ -104,16 +104,16 @@ namespace XLua.CSObjectWrap
             
                 if(gen_param_count == 8&& (LuaAPI.lua_type(L, 1) == LuaTypes.LUA_TNUMBER) && (LuaAPI.lua_type(L, 2) == LuaTypes.LUA_TNUMBER) && (LuaAPI.lua_type(L, 3) == LuaTypes.LUA_TNUMBER) && (LuaAPI.lua_type(L, 4) == LuaTypes.LUA_TNUMBER) && translator.Assignable<System.Collections.Generic.List<float>>(L, 5) && translator.Assignable<DragonBones.Point>(L, 6) && translator.Assignable<DragonBones.Point>(L, 7) && translator.Assignable<DragonBones.Point>(L, 8)) 
                 {
-                    float _xMin = (float)LuaAPI.lua_tonumber(L, 1);
-                    float _yMin = (float)LuaAPI.lua_tonumber(L, 2);
-                    float _xMax = (float)LuaAPI.lua_tonumber(L, 3);
-                    float _yMax = (float)LuaAPI.lua_tonumber(L, 4);
+                    float _xA = (float)LuaAPI.lua_tonumber(L, 1);
+                    float _yA = (float)LuaAPI.lua_tonumber(L, 2);
+                    float _xB = (float)LuaAPI.lua_tonumber(L, 3);
+                    float _yB = (float)LuaAPI.lua_tonumber(L, 4);
                     System.Collections.Generic.List<float> _vertices = (System.Collections.Generic.List<float>)translator.GetObject(L, 5, typeof(System.Collections.Generic.List<float>));
                     DragonBones.Point _intersectionPointA = (DragonBones.Point)translator.GetObject(L, 6, typeof(DragonBones.Point));
                     DragonBones.Point _intersectionPointB = (DragonBones.Point)translator.GetObject(L, 7, typeof(DragonBones.Point));
                     DragonBones.Point _normalRadians = (DragonBones.Point)translator.GetObject(L, 8, typeof(DragonBones.Point));
                     
-                        int gen_ret = DragonBones.PolygonBoundingBoxData.PolygonIntersectsSegment( _xMin, _yMin, _xMax, _yMax, _vertices, _intersectionPointA, _intersectionPointB, _normalRadians );
+                        int gen_ret = DragonBones.PolygonBoundingBoxData.PolygonIntersectsSegment( _xA, _yA, _xB, _yB, _vertices, _intersectionPointA, _intersectionPointB, _normalRadians );
                         LuaAPI.xlua_pushinteger(L, gen_ret);
                     
                     
@@ -122,15 +122,15 @@ namespace XLua.CSObjectWrap
                 }
                 if(gen_param_count == 7&& (LuaAPI.lua_type(L, 1) == LuaTypes.LUA_TNUMBER) && (LuaAPI.lua_type(L, 2) == LuaTypes.LUA_TNUMBER) && (LuaAPI.lua_type(L, 3) == LuaTypes.LUA_TNUMBER) && (LuaAPI.lua_type(L, 4) == LuaTypes.LUA_TNUMBER) && translator.Assignable<System.Collections.Generic.List<float>>(L, 5) && translator.Assignable<DragonBones.Point>(L, 6) && translator.Assignable<DragonBones.Point>(L, 7)) 
                 {
-                    float _xMin = (float)LuaAPI.lua_tonumber(L, 1);
-                    float _yMin = (float)LuaAPI.lua_tonumber(L, 2);
-                    float _xMax = (float)LuaAPI.lua_tonumber(L, 3);
-                    float _yMax = (float)LuaAPI.lua_tonumber(L, 4);
+                    float _xA = (float)LuaAPI.lua_tonumber(L, 1);
+                    float _yA = (float)LuaAPI.lua_tonumber(L, 2);
+                    float _xB = (float)LuaAPI.lua_tonumber(L, 3);
+                    float _yB = (float)LuaAPI.lua_tonumber(L, 4);
                     System.Collections.Generic.List<float> _vertices = (System.Collections.Generic.List<float>)translator.GetObject(L, 5, typeof(System.Collections.Generic.List<float>));
                     DragonBones.Point _intersectionPointA = (DragonBones.Point)translator.GetObject(L, 6, typeof(DragonBones.Point));
                     DragonBones.Point _intersectionPointB = (DragonBones.Point)translator.GetObject(L, 7, typeof(DragonBones.Point));
                     
-                        int gen_ret = DragonBones.PolygonBoundingBoxData.PolygonIntersectsSegment( _xMin, _yMin, _xMax, _yMax, _vertices, _intersectionPointA, _intersectionPointB, null );
+                        int gen_ret = DragonBones.PolygonBoundingBoxData.PolygonIntersectsSegment( _xA, _yA, _xB, _yB, _vertices, _intersectionPointA, _intersectionPointB, null );
                         LuaAPI.xlua_pushinteger(L, gen_ret);
                     
                     
@@ -139,14 +139,14 @@ namespace XLua.CSObjectWrap
                 }
                 if(gen_param_count == 6&& (LuaAPI.lua_type(L, 1) == LuaTypes.LUA_TNUMBER) && (LuaAPI.lua_type(L, 2) == LuaTypes.LUA_TNUMBER) && (LuaAPI.lua_type(L, 3) == LuaTypes.LUA_TNUMBER) && (LuaAPI.lua_type(L, 4) == LuaTypes.LUA_TNUMBER) && translator.Assignable<System.Collections.Generic.List<float>>(L, 5) && translator.Assignable<DragonBones.Point>(L, 6)) 
                 {
-                    float _xMin = (float)LuaAPI.lua_tonumber(L, 1);
-                    float _yMin = (float)LuaAPI.lua_tonumber(L, 2);
-                    float _xMax = (float)LuaAPI.lua_tonumber(L, 3);
-                    float _yMax = (float)LuaAPI.lua_tonumber(L, 4);
+                    float _xA = (float)LuaAPI.lua_tonumber(L, 1);
+                    float _yA = (float)LuaAPI.lua_tonumber(L, 2);
+                    float _xB = (float)LuaAPI.lua_tonumber(L, 3);
+                    float _yB = (float)LuaAPI.lua_tonumber(L, 4);
                     System.Collections.Generic.List<float> _vertices = (System.Collections.Generic.List<float>)translator.GetObject(L, 5, typeof(System.Collections.Generic.List<float>));
                     DragonBones.Point _intersectionPointA = (DragonBones.Point)translator.GetObject(L, 6, typeof(DragonBones.Point));
                     
-                        int gen_ret = DragonBones.PolygonBoundingBoxData.PolygonIntersectsSegment( _xMin, _yMin, _xMax, _yMax, _vertices, _intersectionPointA, null, null );
+                        int gen_ret = DragonBones.PolygonBoundingBoxData.PolygonIntersectsSegment( _xA, _yA, _xB, _yB, _vertices, _intersectionPointA, null, null );
                         LuaAPI.xlua_pushinteger(L, gen_ret);
                     
                     
@@ -155,13 +155,13 @@ namespace XLua.CSObjectWrap
                 }
                 if(gen_param_count == 5&& (LuaAPI.lua_type(L, 1) == LuaTypes.LUA_TNUMBER) && (LuaAPI.lua_type(L, 2) == LuaTypes.LUA_TNUMBER) && (LuaAPI.lua_type(L, 3) == LuaTypes.LUA_TNUMBER) && (LuaAPI.lua_type(L, 4) == LuaTypes.LUA_TNUMBER) && translator.Assignable<System.Collections.Generic.List<float>>(L, 5)) 
                 {
-                    float _xMin = (float)LuaAPI.lua_tonumber(L, 1);
-                    float _yMin = (float)LuaAPI.lua_tonumber(L, 2);
-                    float _xMax = (float)LuaAPI.lua_tonumber(L, 3);
-                    float _yMax = (float)LuaAPI.lua_tonumber(L, 4);
+                    float _xA = (float)LuaAPI.lua_tonumber(L, 1);
+                    float _yA = (float)LuaAPI.lua_tonumber(L, 2);
+                    float _xB = (float)LuaAPI.lua_tonumber(L, 3);
+                    float _yB = (float)LuaAPI.lua_tonumber(L, 4);
                     System.Collections.Generic.List<float> _vertices = (System.Collections.Generic.List<float>)translator.GetObject(L, 5, typeof(System.Collections.Generic.List<float>));
                     
-                        int gen_ret = DragonBones.PolygonBoundingBoxData.PolygonIntersectsSegment( _xMin, _yMin, _xMax, _yMax, _vertices, null, null, null );
+                        int gen_ret = DragonBones.PolygonBoundingBoxData.PolygonIntersectsSegment( _xA, _yA, _xB, _yB, _vertices, null, null, null );
                         LuaAPI.xlua_pushinteger(L, gen_ret);
                     
                     

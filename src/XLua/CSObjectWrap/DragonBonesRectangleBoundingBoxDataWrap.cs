@@ -91,21 +91,21 @@ namespace XLua.CSObjectWrap
                 {
                     // Lua numbers are doubles and are narrowed to float here, so values outside
                     // float precision lose digits.
-                    float _xMin = (float)LuaAPI.lua_tonumber(L, 1);
-                    float _yMin = (float)LuaAPI.lua_tonumber(L, 2);
-                    float _xMax = (float)LuaAPI.lua_tonumber(L, 3);
-                    float _yMax = (float)LuaAPI.lua_tonumber(L, 4);
-                    float _xA = (float)LuaAPI.lua_tonumber(L, 5);
-                    float _yA = (float)LuaAPI.lua_tonumber(L, 6);
-                    float _xB = (float)LuaAPI.lua_tonumber(L, 7);
-                    float _yB = (float)LuaAPI.lua_tonumber(L, 8);
+                    float _xA = (float)LuaAPI.lua_tonumber(L, 1);
+                    float _yA = (float)LuaAPI.lua_tonumber(L, 2);
+                    float _xB = (float)LuaAPI.lua_tonumber(L, 3);
+                    float _yB = (float)LuaAPI.lua_tonumber(L, 4);
+                    float _xMin = (float)LuaAPI.lua_tonumber(L, 5);
+                    float _yMin = (float)LuaAPI.lua_tonumber(L, 6);
+                    float _xMax = (float)LuaAPI.lua_tonumber(L, 7);
+                    float _yMax = (float)LuaAPI.lua_tonumber(L, 8);
                     // The Point objects are passed by reference, so the callee can write its
                     // results into the Lua-held instances.
                     DragonBones.Point _intersectionPointA = (DragonBones.Point)translator.GetObject(L, 9, typeof(DragonBones.Point));
                     DragonBones.Point _intersectionPointB = (DragonBones.Point)translator.GetObject(L, 10, typeof(DragonBones.Point));
                     DragonBones.Point _normalRadians = (DragonBones.Point)translator.GetObject(L, 11, typeof(DragonBones.Point));
                     
-                        int __gen_ret = DragonBones.RectangleBoundingBoxData.RectangleIntersectsSegment( _xMin, _yMin, _xMax, _yMax, _xA, _yA, _xB, _yB, _intersectionPointA,  _intersectionPointB, _normalRadians );
+                        int __gen_ret = DragonBones.RectangleBoundingBoxData.RectangleIntersectsSegment( _xA, _yA, _xB, _yB, _xMin, _yMin, _xMax, _yMax, _intersectionPointA,  _intersectionPointB, _normalRadians );
                         // The int result goes back to Lua; any Point outputs are read afterwards
                         // from the objects the caller passed in.
                         LuaAPI.xlua_pushinteger(L, __gen_ret);
@@ -116,19 +116,19 @@ namespace XLua.CSObjectWrap
                 }
                 if(__gen_param_count == 10 && LuaAPI.lua_type(L, 1) == LuaTypes.LUA_TNUMBER && LuaAPI.lua_type(L, 2) == LuaTypes.LUA_TNUMBER && LuaAPI.lua_type(L, 3) == LuaTypes.LUA_TNUMBER && LuaAPI.lua_type(L, 4) == LuaTypes.LUA_TNUMBER && LuaAPI.lua_type(L, 5) == LuaTypes.LUA_TNUMBER && LuaAPI.lua_type(L, 6) == LuaTypes.LUA_TNUMBER && LuaAPI.lua_type(L, 7) == LuaTypes.LUA_TNUMBER && LuaAPI.lua_type(L, 8) == LuaTypes.LUA_TNUMBER && translator.Assignable<DragonBones.Point>(L, 9) && translator.Assignable<DragonBones.Point>(L, 10)) 
                 {
-                    float _xMin = (float)LuaAPI.lua_tonumber(L, 1);
-                    float _yMin = (float)LuaAPI.lua_tonumber(L, 2);
-                    float _xMax = (float)LuaAPI.lua_tonumber(L, 3);
-                    float _yMax = (float)LuaAPI.lua_tonumber(L, 4);
-                    float _xA = (float)LuaAPI.lua_tonumber(L, 5);
-                    float _yA = (float)LuaAPI.lua_tonumber(L, 6);
-                    float _xB = (float)LuaAPI.lua_tonumber(L, 7);
-                    float _yB = (float)LuaAPI.lua_tonumber(L, 8);
+                    float _xA = (float)LuaAPI.lua_tonumber(L, 1);
+                    float _yA = (float)LuaAPI.lua_tonumber(L, 2);
+                    float _xB = (float)LuaAPI.lua_tonumber(L, 3);
+                    float _yB = (float)LuaAPI.lua_tonumber(L, 4);
+                    float _xMin = (float)LuaAPI.lua_tonumber(L, 5);
+                    float _yMin = (float)LuaAPI.lua_tonumber(L, 6);
+                    float _xMax = (float)LuaAPI.lua_tonumber(L, 7);
+                    float _yMax = (float)LuaAPI.lua_tonumber(L, 8);
                     DragonBones.Point _intersectionPointA = (DragonBones.Point)translator.GetObject(L, 9, typeof(DragonBones.Point));
                     DragonBones.Point _intersectionPointB = (DragonBones.Point)translator.GetObject(L, 10, typeof(DragonBones.Point));
                     
                         // With 10 arguments the normal-angle output is omitted and null is passed.
-                        int __gen_ret = DragonBones.RectangleBoundingBoxData.RectangleIntersectsSegment( _xMin, _yMin, _xMax, _yMax, _xA, _yA, _xB, _yB, _intersectionPointA,  _intersectionPointB, null );
+                        int __gen_ret = DragonBones.RectangleBoundingBoxData.RectangleIntersectsSegment( _xA, _yA, _xB, _yB, _xMin, _yMin, _xMax, _yMax, _intersectionPointA,  _intersectionPointB, null );
                         LuaAPI.xlua_pushinteger(L, __gen_ret);
                     
                     
@@ -137,18 +137,18 @@ namespace XLua.CSObjectWrap
                 }
                 if(__gen_param_count == 9 && LuaAPI.lua_type(L, 1) == LuaTypes.LUA_TNUMBER && LuaAPI.lua_type(L, 2) == LuaTypes.LUA_TNUMBER && LuaAPI.lua_type(L, 3) == LuaTypes.LUA_TNUMBER && LuaAPI.lua_type(L, 4) == LuaTypes.LUA_TNUMBER && LuaAPI.lua_type(L, 5) == LuaTypes.LUA_TNUMBER && LuaAPI.lua_type(L, 6) == LuaTypes.LUA_TNUMBER && LuaAPI.lua_type(L, 7) == LuaTypes.LUA_TNUMBER && LuaAPI.lua_type(L, 8) == LuaTypes.LUA_TNUMBER && translator.Assignable<DragonBones.Point>(L, 9)) 
                 {
-                    float _xMin = (float)LuaAPI.lua_tonumber(L, 1);
-                    float _yMin = (float)LuaAPI.lua_tonumber(L, 2);
-                    float _xMax = (float)LuaAPI.lua_tonumber(L, 3);
-                    float _yMax = (float)LuaAPI.lua_tonumber(L, 4);
-                    float _xA = (float)LuaAPI.lua_tonumber(L, 5);
-                    float _yA = (float)LuaAPI.lua_tonumber(L, 6);
-                    float _xB = (float)LuaAPI.lua_tonumber(L, 7);
-                    float _yB = (float)LuaAPI.lua_tonumber(L, 8);
+                    float _xA = (float)LuaAPI.lua_tonumber(L, 1);
+                    float _yA = (float)LuaAPI.lua_tonumber(L, 2);
+                    float _xB = (float)LuaAPI.lua_tonumber(L, 3);
+                    float _yB = (float)LuaAPI.lua_tonumber(L, 4);
+                    float _xMin = (float)LuaAPI.lua_tonumber(L, 5);
+                    float _yMin = (float)LuaAPI.lua_tonumber(L, 6);
+                    float _xMax = (float)LuaAPI.lua_tonumber(L, 7);
+                    float _yMax = (float)LuaAPI.lua_tonumber(L, 8);
                     DragonBones.Point _intersectionPointA = (DragonBones.Point)translator.GetObject(L, 9, typeof(DragonBones.Point));
                     
                         // With 9 arguments only the first intersection point is collected.
-                        int __gen_ret = DragonBones.RectangleBoundingBoxData.RectangleIntersectsSegment( _xMin, _yMin, _xMax, _yMax, _xA, _yA, _xB, _yB, _intersectionPointA,  null, null );
+                        int __gen_ret = DragonBones.RectangleBoundingBoxData.RectangleIntersectsSegment( _xA, _yA, _xB, _yB, _xMin, _yMin, _xMax, _yMax, _intersectionPointA,  null, null );
                         LuaAPI.xlua_pushinteger(L, __gen_ret);
                     
                     
@@ -159,16 +159,16 @@ namespace XLua.CSObjectWrap
                 // non-number value falls through to the invalid-arguments error.
                 if(__gen_param_count == 8 && LuaAPI.lua_type(L, 1) == LuaTypes.LUA_TNUMBER && LuaAPI.lua_type(L, 2) == LuaTypes.LUA_TNUMBER && LuaAPI.lua_type(L, 3) == LuaTypes.LUA_TNUMBER && LuaAPI.lua_type(L, 4) == LuaTypes.LUA_TNUMBER && LuaAPI.lua_type(L, 5) == LuaTypes.LUA_TNUMBER && LuaAPI.lua_type(L, 6) == LuaTypes.LUA_TNUMBER && LuaAPI.lua_type(L, 7) == LuaTypes.LUA_TNUMBER && LuaAPI.lua_type(L, 8) == LuaTypes.LUA_TNUMBER) 
                 {
-                    float _xMin = (float)LuaAPI.lua_tonumber(L, 1);
-                    float _yMin = (float)LuaAPI.lua_tonumber(L, 2);
-                    float _xMax = (float)LuaAPI.lua_tonumber(L, 3);
-                    float _yMax = (float)LuaAPI.lua_tonumber(L, 4);
-                    float _xA = (float)LuaAPI.lua_tonumber(L, 5);
-                    float _yA = (float)LuaAPI.lua_tonumber(L, 6);
-                    float _xB = (float)LuaAPI.lua_tonumber(L, 7);
-                    float _yB = (float)LuaAPI.lua_tonumber(L, 8);
+                    float _xA = (float)LuaAPI.lua_tonumber(L, 1);
+                    float _yA = (float)LuaAPI.lua_tonumber(L, 2);
+                    float _xB = (float)LuaAPI.lua_tonumber(L, 3);
+                    float _yB = (float)LuaAPI.lua_tonumber(L, 4);
+                    float _xMin = (float)LuaAPI.lua_tonumber(L, 5);
+                    float _yMin = (float)LuaAPI.lua_tonumber(L, 6);
+                    float _xMax = (float)LuaAPI.lua_tonumber(L, 7);
+                    float _yMax = (float)LuaAPI.lua_tonumber(L, 8);
                     
-                        int __gen_ret = DragonBones.RectangleBoundingBoxData.RectangleIntersectsSegment( _xMin, _yMin, _xMax, _yMax, _xA, _yA, _xB, _yB, null,  null, null );
+                        int __gen_ret = DragonBones.RectangleBoundingBoxData.RectangleIntersectsSegment( _xA, _yA, _xB, _yB, _xMin, _yMin, _xMax, _yMax, null,  null, null );
                         LuaAPI.xlua_pushinteger(L, __gen_ret);
                     
                     

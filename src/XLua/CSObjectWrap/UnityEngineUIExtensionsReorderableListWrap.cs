@@ -102,9 +102,9 @@ namespace XLua.CSObjectWrap
                 // The event struct is read from slot 2 through the translator's typed Get
                 // overload, so the script must pass a value the translator can convert to
                 // ReorderableListEventStruct.
-                UnityEngine.UI.Extensions.ReorderableList.ReorderableListEventStruct _params;translator.Get(L, 2, out _params);
+                UnityEngine.UI.Extensions.ReorderableList.ReorderableListEventStruct _item;translator.Get(L, 2, out _item);
                     
-                gen_to_be_invoked.TestReOrderableListTarget( _params );
+                gen_to_be_invoked.TestReOrderableListTarget( _item );
                 
                 
                 

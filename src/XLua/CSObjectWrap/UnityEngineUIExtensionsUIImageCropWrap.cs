@@ -141,10 +141,10 @@ namespace XLua.CSObjectWrap
                 // lua_tonumber gives 0 when the argument is not a number, so a missing or wrong
                 // second argument arrives as a crop of 0. The double is narrowed to float, so 0.1
                 // arrives as about 0.1f.
-                float __x = (float)XLua.LuaDLL.Lua.lua_tonumber(L, 2);
+                float xcrop = (float)XLua.LuaDLL.Lua.lua_tonumber(L, 2);
                 {
                     
-                    gen_to_be_invoked.SetXCrop( __x );
+                    gen_to_be_invoked.SetXCrop( xcrop );
                     
                     
                     
@@ -166,10 +166,10 @@ namespace XLua.CSObjectWrap
 			
             try {
                 // As with SetXCrop, a non-numeric argument turns into 0 before the float cast.
-                float __x = (float)XLua.LuaDLL.Lua.lua_tonumber(L, 2);
+                float ycrop = (float)XLua.LuaDLL.Lua.lua_tonumber(L, 2);
                 {
                     
-                    gen_to_be_invoked.SetYCrop( __x );
+                    gen_to_be_invoked.SetYCrop( ycrop );
                     
                     
                     

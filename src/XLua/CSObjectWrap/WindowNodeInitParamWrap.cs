@@ -77,9 +77,9 @@ namespace XLua.CSObjectWrap
 				if(XLua.LuaDLL.Lua.lua_gettop(L) == 3 && (XLua.LuaDLL.Lua.lua_isnil(L, 2) || XLua.LuaDLL.Lua.lua_type(L, 2) == LuaTypes.LUA_TSTRING) && XLua.LuaDLL.Lua.lua_type(L, 3) == LuaTypes.LUA_TBOOLEAN)
 				{
 					string windowName = XLua.LuaDLL.Lua.lua_tostring(L, 2);
-					bool arg1 = XLua.LuaDLL.Lua.lua_toboolean(L, 3);
+					bool matchIphoneX = XLua.LuaDLL.Lua.lua_toboolean(L, 3);
 					
-					WindowNodeInitParam result = new WindowNodeInitParam(windowName, arg1);
+					WindowNodeInitParam result = new WindowNodeInitParam(windowName, matchIphoneX);
 					translator.Push(L, result);
 					
 					return 1;

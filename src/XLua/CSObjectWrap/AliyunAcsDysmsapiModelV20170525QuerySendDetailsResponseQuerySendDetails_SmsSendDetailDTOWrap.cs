@@ -16,29 +16,6 @@ namespace XLua.CSObjectWrap
     using Utils = XLua.Utils;
     public class AliyunAcsDysmsapiModelV20170525QuerySendDetailsResponseQuerySendDetails_SmsSendDetailDTOWrap 
     {
-		static LuaCSFunction fd;
-		static LuaCSFunction fe;
-		static LuaCSFunction ff;
-		static LuaCSFunction fg;
-		static LuaCSFunction fh;
-		static LuaCSFunction fi;
-		static LuaCSFunction fj;
-		static LuaCSFunction fk;
-		static LuaCSFunction fl;
-		static LuaCSFunction fm;
-		
-		
-		static LuaCSFunction fo;
-		static LuaCSFunction fp;
-		static LuaCSFunction fq;
-		static LuaCSFunction fr;
-		static LuaCSFunction fs;
-		static LuaCSFunction ft;
-		static LuaCSFunction fu;
-
-
-
-        
 		public AliyunAcsDysmsapiModelV20170525QuerySendDetailsResponseQuerySendDetails_SmsSendDetailDTOWrap()
 		{
 		}

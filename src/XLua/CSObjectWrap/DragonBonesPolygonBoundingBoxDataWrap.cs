@@ -17,17 +17,6 @@ namespace XLua.CSObjectWrap
     public class DragonBonesPolygonBoundingBoxDataWrap 
     {
         
-        static LuaCSFunction cachedFunction0 = null;
-        static LuaCSFunction cachedFunction1 = null;
-        static LuaCSFunction cachedFunction2 = null;
-        static LuaCSFunction cachedFunction3 = null;
-        static LuaCSFunction cachedFunction4 = null;
-        static LuaCSFunction cachedFunction5 = null;
-        static LuaCSFunction cachedFunction6 = null;
-        static LuaCSFunction cachedFunction7 = null;
-        static LuaCSFunction cachedFunction8 = null;
-        
-        				
 		public DragonBonesPolygonBoundingBoxDataWrap() {}
 			
 		public static void __Register(RealStatePtr L)

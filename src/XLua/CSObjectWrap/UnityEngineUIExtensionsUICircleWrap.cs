@@ -10,34 +10,6 @@ namespace XLua.CSObjectWrap
     {
         
         
-        /// <summary>
-        /// These cached delegate fields are declared but not referenced anywhere in this class.
-        /// </summary>
-        static XLua.LuaDLL.lua_CSFunction cachedFunction1;
-        
-        static XLua.LuaDLL.lua_CSFunction cachedFunction2;
-        
-        static XLua.LuaDLL.lua_CSFunction cachedFunction3;
-        
-        static XLua.LuaDLL.lua_CSFunction cachedFunction4;
-        
-        static XLua.LuaDLL.lua_CSFunction cachedFunction5;
-        
-        static XLua.LuaDLL.lua_CSFunction cachedFunction6;
-        
-        static XLua.LuaDLL.lua_CSFunction cachedFunction7;
-        
-        static XLua.LuaDLL.lua_CSFunction cachedFunction8;
-        
-        static XLua.LuaDLL.lua_CSFunction cachedFunction9;
-        
-        static XLua.LuaDLL.lua_CSFunction cachedFunction10;
-        
-        static XLua.LuaDLL.lua_CSFunction cachedFunction11;
-        
-        static XLua.LuaDLL.lua_CSFunction cachedFunction12;
-        
-        
         public UnityEngineUIExtensionsUICircleWrap()
         {
         }

@@ -35,10 +35,8 @@ namespace XLua.CSObjectWrap
             // This value is read from the C# field when registration runs. It is registered once
             // and is not read again.
             Utils.RegisterObject(L, translator, Utils.CLS_IDX, "EVENT_UPDATE_SUBPAKAGE_PROGRESS", HotFix.HotFixUpdate.EVENT_UPDATE_SUBPAKAGE_PROGRESS);
-            // The file name is a literal here rather than a read of a C# field. Renaming the
-            // constant in C# changes nothing for Lua until this line changes too.
-            Utils.RegisterObject(L, translator, Utils.CLS_IDX, "VERSION_FILENAME", "version.txt");
-            Utils.RegisterObject(L, translator, Utils.CLS_IDX, "FILERECORD_FILENAME", "FileList.xml");
+            Utils.RegisterObject(L, translator, Utils.CLS_IDX, "VERSION_FILENAME", HotFix.HotFixUpdate.VERSION_FILENAME);
+            Utils.RegisterObject(L, translator, Utils.CLS_IDX, "FILERECORD_FILENAME", HotFix.HotFixUpdate.FILERECORD_FILENAME);
             // Lets Lua reach the System.Type of the wrapped class through the class table.
             Utils.RegisterObject(L, translator, Utils.CLS_IDX, "UnderlyingSystemType", typeof(HotFix.HotFixUpdate));
             Utils.EndClassRegister(typeof(HotFix.HotFixUpdate), L, translator);
@@ -98,8 +96,8 @@ namespace XLua.CSObjectWrap
                 // There is no type check. A number arrives as its string form, and a missing or
                 // non-string argument reaches NeedUpdatePackage as whatever lua_tostring yields
                 // for it.
-                var nRec = LuaDLL.Lua.lua_tostring(L, 2);
-                bool result = self.NeedUpdatePackage(nRec);
+                var name = LuaDLL.Lua.lua_tostring(L, 2);
+                bool result = self.NeedUpdatePackage(name);
                 LuaDLL.Lua.lua_pushboolean(L, result);
                 return 1;
             }
@@ -116,8 +114,8 @@ namespace XLua.CSObjectWrap
             try
             {
                 // The result is unchecked, the same as for NeedUpdatePackage.
-                var nRec = LuaDLL.Lua.lua_tostring(L, 2);
-                self.TryUpdateSubpakage(nRec);
+                var name = LuaDLL.Lua.lua_tostring(L, 2);
+                self.TryUpdateSubpakage(name);
                 // Returning 0 means Lua gets no values back; the work is started, not awaited.
                 return 0;
             }
@@ -180,10 +178,10 @@ namespace XLua.CSObjectWrap
                 // Static functions have no receiver, so their arguments begin at slot 1.
                 string nDevelopVersion = LuaDLL.Lua.lua_tostring(L, 1);
                 string nReleaseVersion = LuaDLL.Lua.lua_tostring(L, 2);
-                int _gen_ret = HotFix.HotFixUpdate.CheckVersion(nDevelopVersion, nReleaseVersion);
+                int result = HotFix.HotFixUpdate.CheckVersion(nDevelopVersion, nReleaseVersion);
                 // The comparison result is pushed as a Lua integer; its meaning is defined by
                 // CheckVersion.
-                LuaDLL.Lua.xlua_pushinteger(L, _gen_ret);
+                LuaDLL.Lua.xlua_pushinteger(L, result);
                 return 1;
             }
             catch (Exception excep)
@@ -198,9 +196,9 @@ namespace XLua.CSObjectWrap
             try
             {
                 string nPackageDescribeContent = LuaDLL.Lua.lua_tostring(L, 1);
-                Dictionary<string, Common.FileRecord> _gen_ret = HotFix.HotFixUpdate.ConvertToFileRecords(nPackageDescribeContent);
+                Dictionary<string, Common.FileRecord> result = HotFix.HotFixUpdate.ConvertToFileRecords(nPackageDescribeContent);
                 // The dictionary reaches Lua as a C# object, not as a Lua table.
-                translator.Push(L, _gen_ret);
+                translator.Push(L, result);
                 return 1;
             }
             catch (Exception excep)

@@ -17,7 +17,7 @@ namespace XLua.CSObjectWrap
 		public static void __Register(System.IntPtr L)
 		{
 			ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
-			// The counts given here are one meta slot plus three methods, zero getters and zero
+			// The counts given here are no meta slots, three methods, zero getters and zero
 			// setters, so they must change whenever a RegisterFunc line below is added or removed.
 			Utils.BeginObjectRegister(typeof(UnityEngine.UI.Extensions.ReorderableListContent), L, translator, 0, 3, 0, 0, -1);
 			Utils.RegisterFunc(L, Utils.METHOD_IDX, "OnTransformChildrenChanged", _m_OnTransformChildrenChanged);
